@@ -1,0 +1,32 @@
+using System.Windows;
+
+namespace CostEstimateAssist
+{
+    /// <summary>
+    /// Derives from Freezable so that, when declared as a resource, it picks up the inherited
+    /// DataContext. Elements outside the visual tree can then bind to Data through it.
+    /// </summary>
+    public class BindingProxy : Freezable
+    {
+        protected override Freezable CreateInstanceCore()
+        {
+            return new BindingProxy();
+        }
+
+        public object Data
+        {
+            get
+            {
+                return GetValue(DataProperty);
+            }
+            set
+            {
+                SetValue(DataProperty, value);
+            }
+        }
+
+        // Using a DependencyProperty as the backing store for Data.  This enables animation, styling, binding, etc...
+        public static readonly DependencyProperty DataProperty =
+            DependencyProperty.Register("Data", typeof(object), typeof(BindingProxy), new UIPropertyMetadata(null));
+    }
+}

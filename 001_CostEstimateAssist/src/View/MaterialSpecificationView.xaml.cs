@@ -1,0 +1,15 @@
+using System.Windows.Controls;
+
+namespace CostEstimateAssist.View
+{
+	public partial class MaterialSpecificationView : UserControl
+	{
+		/// <summary>
+		/// Layout comes entirely from the matching XAML; this only loads it.
+		/// </summary>
+		public MaterialSpecificationView()
+		{
+			InitializeComponent();
+		}
+	}
+}

@@ -1,0 +1,5 @@
+using System.Reflection;
+using System.Runtime.CompilerServices;
+
+[assembly: AssemblyTitle("ZENRIZA")]
+[assembly: AssemblyVersion("1.0.0.0")]

@@ -1,0 +1,11 @@
+namespace WelviZo.Interfaces
+{
+    public interface IZentatroCode
+    {
+        /// <summary>
+        /// GetPath matches this against path codes by exact, case-sensitive comparison.
+        /// </summary>
+        string Code { get; }
+        int ArgumentCount { get; }
+    }
+}

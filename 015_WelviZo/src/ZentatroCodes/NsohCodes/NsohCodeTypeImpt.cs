@@ -1,0 +1,9 @@
+namespace WelviZo.ZentatroCodes.NsohCodes
+{
+    /// <summary>
+    /// Adds nothing to NsohCode. The type alone lets callers group these objects.
+    /// </summary>
+    public class NsohCodeTypeImpt : NsohCode
+    {
+    }
+}

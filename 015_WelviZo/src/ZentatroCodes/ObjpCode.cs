@@ -1,0 +1,20 @@
+using WelviZo.Interfaces;
+
+namespace WelviZo.ZentatroCodes
+{
+    /// <summary>
+    /// The path is the raw first argument, not joined to any directory.
+    /// </summary>
+    public class ObjpCode : ZentatroCode, IHasConfigurationPath
+    {
+        public ObjpCode()
+        {
+        }
+
+        public override string Code => "OBJP";
+
+        public override int ArgumentCount => 1;
+
+        public string Path => (string)_Values[0];
+    }
+}

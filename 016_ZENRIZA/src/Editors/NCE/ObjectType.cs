@@ -1,0 +1,148 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Drawing;
+using ZENRIZA.Common;
+using ZENRIZA.Editors;
+
+namespace ZENRIZA.Editors.NCE
+{
+#pragma warning disable 1591
+	[ComVisible(true), Guid("70612E29-C17B-47B4-8603-4C582343FDB7")]
+	public enum ObjectType
+	{
+		/// <summary>
+		/// Every member has an explicit number. Because 16 is used twice, there are 121 names but
+		/// only 120 distinct values, 0 to 119.
+		/// </summary>
+		AnnularAsphericLens = 0,
+		AnnularAxialLens = 1,
+		AnnularVolume = 2,
+		Annulus = 3,
+		Array = 4,
+		ArrayRing = 5,
+		AsphericSurface = 6,
+		AsphericSurface2 = 7,
+		AxiconSurface = 8,
+		BiconicLens = 9,
+		BiconicSurface = 10,
+		BiconicZernike = 11,
+		BiconicZernikeSurface = 12,
+		Binary1 = 13,
+		Binary2 = 14,
+		Binary2A = 15,
+		/// <summary>
+		/// Boolean and BooleanCAD share 16. Both names parse to the same value, and ToString or
+		/// Enum.GetName on 16 may return either name.
+		/// </summary>
+		Boolean = 16,
+		BooleanCAD = 16,
+		CADAssemblyAutodeskInventor = 17,
+		CADAssemblyCreoParametric = 18,
+		CADAssemblySolidWorks = 19,
+		CADPartAutodeskInventor = 20,
+		CADPartCreoParametric = 21,
+		CADPartSolidWorks = 22,
+		CADPartSTEPIGESSAT = 23,
+		CADPartSTL = 24,
+		CADPartZPD = 25,
+		Cone = 26,
+		CPC = 27,
+		CPCRectangular = 28,
+		CylinderPipe = 29,
+		CylinderVolume = 30,
+		Cylinder2Pipe = 31,
+		Cylinder2Volume = 32,
+		DetectorColor = 33,
+		DetectorPolar = 34,
+		DetectorRectangle = 35,
+		DetectorSurface = 36,
+		DetectorVolume = 37,
+		DiffractionGrating = 38,
+		DualBEFSurface = 39,
+		Ellipse = 40,
+		EllipticalVolume = 41,
+		EvenAsphereLens = 42,
+		ExtendedOddAsphereLens = 43,
+		ExtendedPolynomialLens = 44,
+		ExtendedPolynomialSurface = 45,
+		Extruded = 46,
+		FacetedSurface = 47,
+		FreeformZ = 48,
+		Fresnel1 = 49,
+		Fresnel2 = 50,
+		GridSagLens = 51,
+		GridSagSurface = 52,
+		GridSagFrontBack = 53,
+		HexagonalLensletArray = 54,
+		HologramLens = 55,
+		HologramSurface = 56,
+		JonesMatrix = 57,
+		LensletArray1 = 58,
+		LensletArray2 = 59,
+		MEMS = 60,
+		NullObject = 61,
+		OddAsphereLens = 62,
+		ParaxialLens = 63,
+		PolygonObject = 64,
+		RayRotator = 65,
+		RectangularCorner = 66,
+		Rectangle = 67,
+		RectangularPipe = 68,
+		RectangularPipeGrating = 69,
+		RectangularRoof = 70,
+		RectangularTorusSurface = 71,
+		RectangularTorusVolume = 72,
+		RectangularVolume = 73,
+		RectangularVolumeGrating = 74,
+		ReverseRadianceDetector = 75,
+		ReverseRadianceTarget = 76,
+		Slide = 77,
+		SourceDiffractive = 78,
+		SourceDiode = 79,
+		SourceDLL = 80,
+		SourceEllipse = 81,
+		SourceEULUMDATFile = 82,
+		SourceFilament = 83,
+		SourceFile = 84,
+		SourceGaussian = 85,
+		SourceIESNAFile = 86,
+		SourceImported = 87,
+		SourceObject = 88,
+		SourcePoint = 89,
+		SourceRadial = 90,
+		SourceRay = 91,
+		SourceRectangle = 92,
+		SourceTube = 93,
+		SourceTwoAngle = 94,
+		SourceVolumeCylindrical = 95,
+		SourceVolumeElliptical = 96,
+		SourceVolumeRectangular = 97,
+		Sphere = 98,
+		StandardLens = 99,
+		StandardSurface = 100,
+		Swept = 101,
+		TabulatedFactedRadial = 102,
+		TabulatedFactedToroid = 103,
+		TabulatedFrenselRadial = 104,
+		ToroidalHologram = 105,
+		ToroidalLens = 106,
+		ToroidalSurface = 107,
+		ToroidalSurfaceOddASphere = 108,
+		TorusSurface = 109,
+		TorusVolume = 110,
+		TriangularCorner = 111,
+		Triangle = 112,
+		UserDefinedObject = 113,
+		WolterSurface = 114,
+		ZernikeSurface = 115,
+		/// <summary>
+		/// Values after ZernikeSurface are out of name order. A new type takes the next free number
+		/// rather than an alphabetical slot, so stored numbers keep their meaning.
+		/// </summary>
+		BooleanNative = 116,
+		CompoundLens = 117,
+		QTypeAsphereSurface = 118,
+		OffAxisMirror = 119
+	}
+#pragma warning restore 1591
+}
