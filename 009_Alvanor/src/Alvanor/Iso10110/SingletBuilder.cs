@@ -245,8 +245,8 @@ namespace Alvanor.Iso10110
         }
 
         /// <summary>
-        /// value1 and value2 have no flags and are always written. tol_minus1, tol_plus1 and
-        /// tol_plus2 are omitted when null.
+        /// value1 and value2 have no flags and are always written. The four tolerances are
+        /// omitted when null.
         /// </summary>
         public static protectve_chamfer_fields createProtectiveChamferFields(double value1, double? tol_minus1, double? tol_plus1, double value2, double? tol_minus2, double? tol_plus2)
         {
@@ -262,6 +262,7 @@ namespace Alvanor.Iso10110
             if (tol_plus1.HasValue)
                 protectiveChamferStruct.value1_tol_plus = tol_plus1.Value;
 
+            protectiveChamferStruct.value2_tol_minusSpecified = tol_minus2.HasValue;
             if(tol_minus2.HasValue)
                 protectiveChamferStruct.value2_tol_minus = tol_minus2.Value;
 
