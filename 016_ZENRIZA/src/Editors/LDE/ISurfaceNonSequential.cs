@@ -9,15 +9,15 @@ namespace ZENRIZA.Editors.LDE
         /// IEditorCell is fully qualified here but names the same type as the short form used
         /// elsewhere in this namespace.
         /// </summary>
-        ZENRIZA.Editors.LDE.IEditorCell DrawPortsCell { get; }
-        ZENRIZA.Editors.LDE.IEditorCell ExitLocation_X_Cell { get; }
-        ZENRIZA.Editors.LDE.IEditorCell ExitLocation_Y_Cell { get; }
-        ZENRIZA.Editors.LDE.IEditorCell ExitLocation_Z_Cell { get; }
-        ZENRIZA.Editors.LDE.IEditorCell ExitTilt_X_Cell { get; }
-        ZENRIZA.Editors.LDE.IEditorCell ExitTilt_Y_Cell { get; }
-        ZENRIZA.Editors.LDE.IEditorCell ExitTilt_Z_Cell { get; }
-        ZENRIZA.Editors.LDE.IEditorCell OrderCell { get; }
-        ZENRIZA.Editors.LDE.IEditorCell ReverseRaysCell { get; }
+        ZENRIZA.Editors.IEditorCell DrawPortsCell { get; }
+        ZENRIZA.Editors.IEditorCell ExitLocation_X_Cell { get; }
+        ZENRIZA.Editors.IEditorCell ExitLocation_Y_Cell { get; }
+        ZENRIZA.Editors.IEditorCell ExitLocation_Z_Cell { get; }
+        ZENRIZA.Editors.IEditorCell ExitTilt_X_Cell { get; }
+        ZENRIZA.Editors.IEditorCell ExitTilt_Y_Cell { get; }
+        ZENRIZA.Editors.IEditorCell ExitTilt_Z_Cell { get; }
+        ZENRIZA.Editors.IEditorCell OrderCell { get; }
+        ZENRIZA.Editors.IEditorCell ReverseRaysCell { get; }
         /// <summary>
         /// DrawPorts, Order and ReverseRays are int and pass to COM as 32-bit integers; switching
         /// them to bool changes the signature clients bind to.

@@ -9,7 +9,7 @@ namespace ZENRIZA.Editors.LDE
         /// The NumberOfTerms pair is declared here as well, and COM clients do not see same-named
         /// members of other interfaces through this one.
         /// </summary>
-        ZENRIZA.Editors.LDE.IEditorCell NumberOfTermsCell { get; }
+        ZENRIZA.Editors.IEditorCell NumberOfTermsCell { get; }
         int NumberOfTerms { get; set; }
 
         IEditorCell NthThicknessCell(int n);

@@ -1,7 +1,6 @@
 using System.Runtime.InteropServices;
 using ZENRIZA;
 using ZENRIZA.Editors.LDE;
-using ZENRIZA.Reflection;
 using ZENRIZA.Common;
 
 

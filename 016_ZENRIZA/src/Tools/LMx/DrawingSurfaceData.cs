@@ -53,6 +53,7 @@ namespace ZENRIZA.Tools.LMx
 			SagTableHeight = data.SagTableHeight;
 
 			SurfaceName = data.SurfaceName;
+			SurfaceType = data.SurfaceType;
 			LaserPowerDamage = data.LaserPowerDamage;
 			ReferenceWavelengthNM = data.ReferenceWavelengthNM;
 		}

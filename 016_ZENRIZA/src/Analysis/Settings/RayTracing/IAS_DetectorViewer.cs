@@ -17,7 +17,7 @@ namespace ZENRIZA.Analysis.Settings.RayTracing
 			get;
 		}
 
-		ZENRIZA.Analysis.Settings.RayTracing.IAS_Detector Detector
+		ZENRIZA.Analysis.Settings.IAS_Detector Detector
 		{
 			get;
 		}

@@ -36,14 +36,14 @@ namespace ZENRIZA.Analysis.Tolerancing.QuickYield
 			get;
 		}
 
-		ZENRIZA.IMessage SetFieldUser([In][MarshalAs(UnmanagedType.I4)] int fieldNumber);
+		ZENRIZA.Analysis.IMessage SetFieldUser([In][MarshalAs(UnmanagedType.I4)] int fieldNumber);
 
 		/// <summary>
 		/// The enum argument crosses as its integer value, so the numbering in XYSymmetricField and
 		/// YSymmetricField is part of this contract.
 		/// </summary>
-		ZENRIZA.IMessage SetFieldSymmetricXY([In] ZENRIZA.Analysis.Tolerancing.QuickYield.XYSymmetricField @field);
+		ZENRIZA.Analysis.IMessage SetFieldSymmetricXY([In] ZENRIZA.Analysis.Tolerancing.QuickYield.XYSymmetricField @field);
 
-		ZENRIZA.IMessage SetFieldSymmetricY([In] ZENRIZA.Analysis.Tolerancing.QuickYield.YSymmetricField @field);
+		ZENRIZA.Analysis.IMessage SetFieldSymmetricY([In] ZENRIZA.Analysis.Tolerancing.QuickYield.YSymmetricField @field);
 	}
 }
