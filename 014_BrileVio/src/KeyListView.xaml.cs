@@ -3,6 +3,7 @@ namespace BrileVio;
 using System.CodeDom.Compiler;
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Documents;
 using System.Windows.Media.Animation;
 
 /// <summary>A small view for showing key information.</summary>

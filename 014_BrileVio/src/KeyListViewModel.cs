@@ -280,7 +280,7 @@ public class KeyListViewModel : INotifyPropertyChanged {
         var ki = obj as KeyInfo;
         if(ki == null) return true;
         foreach(var info in ki!.Features) {
-            if(info.FeatureId != FeatureType.nullFeature) {
+            if(info.FeatureId != (int)FeatureType.DefaultFeature) {
                 if(DoesFeatureMatch(info, VisibleKeys))
                     return true;
             }

@@ -16,6 +16,7 @@ using BrileVio.Properties;
 using System.Management;
 using System.Text;
 using BrileVio.QuateVioReference;
+using ErrorReporting.QuateVioReference;
 using BrileVio.ViewModels;
 using BrileVio.Views;
 using System.Net;

@@ -1,5 +1,6 @@
 namespace BrileVio.QuateVioReference {
     using System;
+    using ErrorReporting.QuateVioReference;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]

@@ -1244,7 +1244,7 @@ namespace BrileVio.QuateVioReference {
                         password}, this.onEndAuthenticateUserDelegate, this.onAuthenticateUserCompletedDelegate, userState);
         }
         
-        public BrileVio.QuateVioReference.LicenseDataInfo QueryLicenseData(int callingVersion, string serialCode) {
+        public ErrorReporting.QuateVioReference.LicenseDataInfo QueryLicenseData(int callingVersion, string serialCode) {
             return base.Channel.QueryLicenseData(callingVersion, serialCode);
         }
         
@@ -1254,7 +1254,7 @@ namespace BrileVio.QuateVioReference {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public BrileVio.QuateVioReference.LicenseDataInfo EndQueryLicenseData(System.IAsyncResult result) {
+        public ErrorReporting.QuateVioReference.LicenseDataInfo EndQueryLicenseData(System.IAsyncResult result) {
             return base.Channel.EndQueryLicenseData(result);
         }
         
@@ -1265,7 +1265,7 @@ namespace BrileVio.QuateVioReference {
         }
         
         private object[] OnEndQueryLicenseData(System.IAsyncResult result) {
-            BrileVio.QuateVioReference.LicenseDataInfo retVal = this.EndQueryLicenseData(result);
+            ErrorReporting.QuateVioReference.LicenseDataInfo retVal = this.EndQueryLicenseData(result);
             return new object[] {
                     retVal};
         }
@@ -1296,7 +1296,7 @@ namespace BrileVio.QuateVioReference {
                         serialCode}, this.onEndQueryLicenseDataDelegate, this.onQueryLicenseDataCompletedDelegate, userState);
         }
         
-        public BrileVio.QuateVioReference.LMXAppDataInfo QueryLMXApplicationData(int callingVersion, string serialCode) {
+        public ErrorReporting.QuateVioReference.LMXAppDataInfo QueryLMXApplicationData(int callingVersion, string serialCode) {
             return base.Channel.QueryLMXApplicationData(callingVersion, serialCode);
         }
         
@@ -1306,7 +1306,7 @@ namespace BrileVio.QuateVioReference {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public BrileVio.QuateVioReference.LMXAppDataInfo EndQueryLMXApplicationData(System.IAsyncResult result) {
+        public ErrorReporting.QuateVioReference.LMXAppDataInfo EndQueryLMXApplicationData(System.IAsyncResult result) {
             return base.Channel.EndQueryLMXApplicationData(result);
         }
         
@@ -1317,7 +1317,7 @@ namespace BrileVio.QuateVioReference {
         }
         
         private object[] OnEndQueryLMXApplicationData(System.IAsyncResult result) {
-            BrileVio.QuateVioReference.LMXAppDataInfo retVal = this.EndQueryLMXApplicationData(result);
+            ErrorReporting.QuateVioReference.LMXAppDataInfo retVal = this.EndQueryLMXApplicationData(result);
             return new object[] {
                     retVal};
         }
@@ -1348,7 +1348,7 @@ namespace BrileVio.QuateVioReference {
                         serialCode}, this.onEndQueryLMXApplicationDataDelegate, this.onQueryLMXApplicationDataCompletedDelegate, userState);
         }
         
-        public BrileVio.QuateVioReference.LMXAppDataInfo QueryHeadlessApplicationData(string callingApp, int callingVersion, string serialCode) {
+        public ErrorReporting.QuateVioReference.LMXAppDataInfo QueryHeadlessApplicationData(string callingApp, int callingVersion, string serialCode) {
             return base.Channel.QueryHeadlessApplicationData(callingApp, callingVersion, serialCode);
         }
         
@@ -1358,7 +1358,7 @@ namespace BrileVio.QuateVioReference {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public BrileVio.QuateVioReference.LMXAppDataInfo EndQueryHeadlessApplicationData(System.IAsyncResult result) {
+        public ErrorReporting.QuateVioReference.LMXAppDataInfo EndQueryHeadlessApplicationData(System.IAsyncResult result) {
             return base.Channel.EndQueryHeadlessApplicationData(result);
         }
         
@@ -1370,7 +1370,7 @@ namespace BrileVio.QuateVioReference {
         }
         
         private object[] OnEndQueryHeadlessApplicationData(System.IAsyncResult result) {
-            BrileVio.QuateVioReference.LMXAppDataInfo retVal = this.EndQueryHeadlessApplicationData(result);
+            ErrorReporting.QuateVioReference.LMXAppDataInfo retVal = this.EndQueryHeadlessApplicationData(result);
             return new object[] {
                     retVal};
         }

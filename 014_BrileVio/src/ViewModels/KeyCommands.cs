@@ -752,11 +752,11 @@ namespace BrileVio.ViewModels
         {
             if (AlvanorProductType.OpticStudio == (products & AlvanorProductType.OpticStudio))
                 yield return FeatureType.OpticStudio;
-            if (AlvanorProductType.ELVERIAServerAPI == (products & AlvanorProductType.ELVERIAServerAPI))
+            if (AlvanorProductType.OpticsBuilder == (products & AlvanorProductType.OpticsBuilder))
                 yield return FeatureType.ELVERIAServerClient;
             if (AlvanorProductType.OpticsViewer == (products & AlvanorProductType.OpticsViewer))
                 yield return FeatureType.OpticsViewer;
-            if (AlvanorProductType.STOPAnalysis == (products & AlvanorProductType.STOPAnalysis))
+            if (AlvanorProductType.STOPModule == (products & AlvanorProductType.STOPModule))
                 yield return FeatureType.STOPAnalysis;
         }
         void ResetDefaultKeyByFeature(FeatureType ft)
