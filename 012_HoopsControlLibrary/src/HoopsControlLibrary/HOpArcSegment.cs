@@ -168,9 +168,9 @@ namespace HoopsControlLibrary
                     break;
             }
 
-            // If a handler sets Cancel, OP_ERROR is returned and the base handler is skipped.
+            // If a handler sets Cancel, HOP_CANCEL is returned and the base handler is skipped.
             if (cancelArgs.Cancel) // Cancel was set
-                return (int)retCode.OP_ERROR;
+                return (int)HOperatorReturn.HOP_CANCEL;
 
             return base.OnLButtonUp(hevent);
         }

@@ -114,10 +114,10 @@ namespace HoopsControlLibrary
                     break;
             }
 
-            // A cancelled curve returns OP_ERROR without passing the button-up to the construct
+            // A cancelled curve returns HOP_CANCEL without passing the button-up to the construct
             // operator.
             if (cancelArgs.Cancel) // Cancel was set
-                return (int)retCode.OP_ERROR;
+                return (int)HOperatorReturn.HOP_CANCEL;
 
             return m_hOpConstructNurbs.OnLButtonUp(hevent);
         }

@@ -52,7 +52,7 @@ namespace HoopsControlLibrary
                 return(base.OnLButtonDownAndMove(hevent));
             }
 
-            m_pView.SetViewMode(ViewMode.ONMOUSEOVER);
+            m_pView.SetViewMode(ViewMode.HViewNone);
             SetNewPoint(hevent.GetMouseWindowPos());
 
             HPoint ptMouse = hevent.GetMousePixelPos();

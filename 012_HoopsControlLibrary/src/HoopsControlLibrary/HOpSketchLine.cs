@@ -80,10 +80,10 @@ namespace HoopsControlLibrary
                     break;
             }
 
-            // If a handler sets Cancel, OP_ERROR is returned and the polyline operator never sees
+            // If a handler sets Cancel, HOP_CANCEL is returned and the polyline operator never sees
             // the button-up.
             if (cancelArgs.Cancel) // Cancel was set
-                return (int)retCode.OP_ERROR;
+                return (int)HOperatorReturn.HOP_CANCEL;
 
             return m_hOpConstructPolyline.OnLButtonUp(hevent);
         }

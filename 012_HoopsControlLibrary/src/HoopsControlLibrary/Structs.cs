@@ -30,7 +30,12 @@ namespace ShadedModel
         AddLine,
         AddArrow,
         AddText,
-        AddMeasure
+        AddMeasure,
+        None,
+        SelectionPoint,
+        SelectionArea,
+        SelectionLasso,
+        Measurement
     };
 
     /// <summary>

@@ -64,7 +64,7 @@ namespace HoopsControlLibrary
                 return(base.OnLButtonDownAndMove(hevent));
             }
 
-            m_pView.SetViewMode(ViewMode.ONMOUSEOVER);
+            m_pView.SetViewMode(ViewMode.HViewNone);
             SetNewPoint(hevent.GetMouseWindowPos());
 
             HPoint p11 = GetNewPoint();
@@ -100,7 +100,7 @@ namespace HoopsControlLibrary
             // roll is applied.
             if (r_axis[0] != 0.0f || r_axis [1] != 0.0f || r_axis [2] != 0.0f)
             {
-                if (m_pView.GetHandedness() == HandednessMode.LEFT_HANDED)
+                if (m_pView.GetHandedness() == HandednessMode.HandednessLeft)
                 {
                     r_axis[1] = r_axis[1] * -1; // flips the y value
                     r_axis[2] = r_axis[2] * -1; // flips the z value

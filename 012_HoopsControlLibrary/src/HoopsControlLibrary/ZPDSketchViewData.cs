@@ -1,4 +1,3 @@
-using hoops_mvo2700_cs141;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -159,8 +159,8 @@ namespace ShadedModel
             InitializeComponent();
             UseLighting = true;
             Transparency = TransparencyMode.ZSort;
-            AxisType = AxisMode.SolidColoredAxis;
-            RenderMode = HRenderMode.ShadedWithEdges;
+            AxisType = AxisMode.AxisOn;
+            RenderMode = HRenderMode.HRenderShadedWithLines;
             SelectionEnabled = false;
             // Code 1 gives a white background with black text.
             SetBackgroundColor(1, true);
@@ -228,7 +228,7 @@ namespace ShadedModel
             InputTimer = timer;
 
             // SetIsometricViewPlane leaves the camera unchanged when the scene extents are empty.
-            ChangeViewPlane(ViewMode.IsometricView);
+            ChangeViewPlane(ViewMode.HViewIso);
 
             // Starts the elapsed-time base for timer_Tick. Otherwise the first tick would measure
             // from DateTime.MinValue.
@@ -280,7 +280,7 @@ namespace ShadedModel
 
                 e.View.AdjustAxisWindow();
                 // This sets the coordinate system handedness of the view to right-handed
-                e.View.SetHandedness(HandednessMode.RightHandedHandedness);
+                e.View.SetHandedness(HandednessMode.HandednessRight);
 
                 SetAxisMode(AxisType, e.View);
 
@@ -326,7 +326,7 @@ namespace ShadedModel
                 //Setup Cutting Planes
                 e.View.SetCPGeomVisibility(true, false);
                 e.View.SetCuttingPlaneRegenerationMode(true);
-                e.View.SetCutGeometryVisibility(HCutGeometryVisibility.None);
+                e.View.SetCutGeometryVisibility(HCutGeometryVisibility.HCutGeometryVisibilityNone);
 
                 HCS.Open_Segment_By_Key(e.View.GetCuttingPlanesKey());
                 // Cutting plane geometry is drawn into the far end of the depth range, 0.95 to
@@ -344,7 +344,7 @@ namespace ShadedModel
                 HCS.Close_Segment();
                 HCS.Close_Segment();
 
-                e.View.SetProjMode(ProjMode.OrthographicProjMode);
+                e.View.SetProjMode(ProjMode.ProjOrthographic);
 
                 // Skipped for the first view. Later views reapply the background, lighting,
                 // selection and render mode stored by earlier calls.
@@ -1093,10 +1093,10 @@ namespace ShadedModel
             var mode = view.GetRenderMode();
             // Line render modes also need hidden line removal on the image driver, using the
             // view's own hidden-line options.
-            if (mode == HRenderMode.Hidden ||
-                mode == HRenderMode.Visible ||
-                mode == HRenderMode.WireframeWithSilhouettes ||
-                mode == HRenderMode.TransparentWireframe)
+            if (mode == HRenderMode.HRenderHiddenLine ||
+                mode == HRenderMode.HRenderHiddenLineFast ||
+                mode == HRenderMode.HRenderWireframeWithSilhouette ||
+                mode == HRenderMode.HRenderWireframe)
             {
                 StringBuilder s3 = new StringBuilder(4096);
                 HCS.PShow_One_Net_Rendering_Opti(0,
@@ -1423,7 +1423,7 @@ namespace ShadedModel
         }
 
         /// <summary>
-        /// The axis window size is always reset, even for AxisMode.None. Colours are set only when
+        /// The axis window size is always reset, even for AxisMode.AxisOff. Colours are set only when
         /// a triad exists, and AxisType is updated last.
         /// </summary>
         public void SetAxisMode(AxisMode mode, HBaseView view)
@@ -1431,7 +1431,7 @@ namespace ShadedModel
             // The axis triad will be located (by default) in bottom left corner of the HOOPS window
             view.SetAxisMode(mode);
 
-            if (mode != AxisMode.None)
+            if (mode != AxisMode.AxisOff)
             {
                 HCS.Open_Segment_By_Key(view.GetAxisTriadKey());
                 // Modifies the red axis (X) color to red.
@@ -2364,7 +2364,7 @@ namespace ShadedModel
 
         public void SetViewPlaneYZ()
         {
-            View.SetViewMode(ViewMode.RightView);
+            View.SetViewMode(ViewMode.HViewRight);
         }
         /// <summary>
         /// Module must be in shaded model view mode
@@ -2374,21 +2374,21 @@ namespace ShadedModel
         {
             if (trueFalse)
             {
-                SetAxisMode(AxisMode.SolidColoredAxis);
+                SetAxisMode(AxisMode.AxisOn);
             }
             else
             {
-                SetAxisMode(AxisMode.None);
+                SetAxisMode(AxisMode.AxisOff);
             }
         }
 
         public void SetViewPlaneXY()
         {
-            View.SetViewMode(ViewMode.FrontView);
+            View.SetViewMode(ViewMode.HViewFront);
         }
         public void SetViewPlaneXZ()
         {
-            View.SetViewMode(ViewMode.TopView);
+            View.SetViewMode(ViewMode.HViewTop);
         }
         public void Resize()
         {
@@ -2785,12 +2785,12 @@ namespace ShadedModel
         {
             switch (mode)
             {
-                case ViewMode.IsometricView:
+                case ViewMode.HViewIso:
                     {
                         SetIsometricViewPlane();
                     }
                     break;
-                case ViewMode.LeftView:
+                case ViewMode.HViewLeft:
                     {
                         // SetCameraRotation does nothing when these angles equal the last ones
                         // reported. Choosing the same view again keeps the camera and only zooms
@@ -2798,12 +2798,12 @@ namespace ShadedModel
                         SetCameraRotation(0, 0, 0, UseZYX);
                     }
                     break;
-                case ViewMode.TopView:
+                case ViewMode.HViewTop:
                     {
                         SetCameraRotation(0, 0, 90, UseZYX);
                     }
                     break;
-                case ViewMode.FrontView:
+                case ViewMode.HViewFront:
                     {
                         SetCameraRotation(0, -90, 0, UseZYX);
                     }
