@@ -214,7 +214,7 @@ namespace ErrorReporting.ViewModels
 
 			Items.ToList().ForEach(e => sb.Append(e.Name + Environment.NewLine));
 
-			using (FileStream fs = File.OpenWrite(path))
+			using (FileStream fs = File.Create(path))
 			{
 				byte[] info = Encoding.ASCII.GetBytes(sb.ToString());
 				fs.Write(info, 0, info.Length);

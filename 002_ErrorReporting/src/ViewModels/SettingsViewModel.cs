@@ -114,7 +114,7 @@ namespace ErrorReporting.ViewModels
 				Trace.TraceError($"The OpticStudio directory could not be found. {e}");
 			}
 
-			ArchiveDirectory.BrowsePath = new Uri(AlvanorDirectory.GetPath(AlvanorDirectories.DiagnosticsPackageDirectory) ?? "");
+			ArchiveDirectory.BrowsePath = new Uri(AlvanorDirectory.GetPath(AlvanorDirectories.Errors) ?? "");
 
 			if (!Directory.Exists(ArchiveDirectory.BrowsePath.LocalPath))
 			{
@@ -135,7 +135,7 @@ namespace ErrorReporting.ViewModels
 
 		private void GetOpticStudioVersion()
 		{
-			var uri = new Uri(AlvanorDirectory.GetPath(AlvanorDirectories.ZSUniqueDirectory) + @"\version.log");
+			var uri = new Uri(AlvanorDirectory.GetPath(AlvanorDirectories.License) + @"\version.log");
 
 			if (File.Exists(uri.LocalPath))
 			{

@@ -91,9 +91,9 @@ namespace ErrorReporting.ViewModels.FileItemViewModels
       // Three files come from fixed program folders. The other three sit beside the design file
       // with the same base name, for example C:\d\lens.zentatro gives C:\d\lens.zda, C:\d\lens.zar and
       // C:\d\lens.cfg.
-      var coatingdatPath = WelviZo.Classes.AlvanorDirectory.GetPath(WelviZo.Classes.AlvanorDirectories.CoatingFolder) + @"\coating.dat";
-      var abgDataPath = WelviZo.Classes.AlvanorDirectory.GetPath(WelviZo.Classes.AlvanorDirectories.AlvanorRoot) + @"\abg_data.dat";
-      var scatterProfilePath = WelviZo.Classes.AlvanorDirectory.GetPath(WelviZo.Classes.AlvanorDirectories.ScatteringFolder) + @"\scatter_profile.dat";
+      var coatingdatPath = WelviZo.Classes.AlvanorDirectory.GetPath(WelviZo.Classes.AlvanorDirectories.Coatings) + @"\coating.dat";
+      var abgDataPath = WelviZo.Classes.AlvanorDirectory.GetPath(WelviZo.Classes.AlvanorDirectories.Root) + @"\abg_data.dat";
+      var scatterProfilePath = WelviZo.Classes.AlvanorDirectory.GetPath(WelviZo.Classes.AlvanorDirectories.ScatterData) + @"\scatter_profile.dat";
       var zdaFilePath = $@"{System.IO.Path.GetDirectoryName(file)}\{System.IO.Path.GetFileNameWithoutExtension(file)}.zda";
       var zarFilePath = $@"{System.IO.Path.GetDirectoryName(file)}\{System.IO.Path.GetFileNameWithoutExtension(file)}.zar";
       var cfgFilePath = $@"{System.IO.Path.GetDirectoryName(file)}\{System.IO.Path.GetFileNameWithoutExtension(file)}.cfg";
