@@ -7,7 +7,6 @@ using Microsoft.Win32.SafeHandles;
 using System.Windows.Interop;
 using System.Windows.Ink;
 using System.Windows.Media.TextFormatting;
-using Arction.Wpf.Charting.SeriesXY;
 
 namespace GalvaVo 
 {

@@ -14,7 +14,7 @@ namespace Alvanor.STOPViz
         /// <param name="second">Second number to be compared</param>
         /// <param name="epsilon">tolerance of comparison</param>
         /// <returns></returns>
-        public static bool IsEqual(float first, float second, float epsilon = Constants.EPSILON)
+        public static bool IsEqual(this float first, float second, float epsilon = Constants.EPSILON)
         {
             // The comparison is strict: a difference exactly equal to epsilon counts as unequal,
             // and any NaN operand gives false.
@@ -28,7 +28,7 @@ namespace Alvanor.STOPViz
 		/// <param name="second">Second number to be compared</param>
 		/// <param name="epsilon">tolerance of comparison</param>
 		/// <returns></returns>
-		public static bool IsEqual(double first, double second, double epsilon = Constants.DEPSILON)
+		public static bool IsEqual(this double first, double second, double epsilon = Constants.DEPSILON)
         {
             // DEPSILON is about 1e-16, smaller than the gap between adjacent doubles near 1.0
             // (about 2.2e-16). For magnitudes of 1 or more this acts as exact equality.

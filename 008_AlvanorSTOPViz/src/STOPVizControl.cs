@@ -9,14 +9,12 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Resources;
 using System.Windows.Media.Media3D;
-using Common;
 using Alvanor.STOPViz.Colors;
 using Alvanor.STOPViz.Colors.Transparency;
 using Alvanor.STOPViz.Geometry;
 using Alvanor.STOPViz.Hoops;
 using Alvanor.STOPViz.Manipulation;
 using Alvanor.STOPViz.Manipulation.Camera;
-using Alvanor.STOPViz.Materials;
 using Alvanor.STOPViz.Models;
 using Alvanor.STOPViz.Models.Interfaces;
 using Point = System.Windows.Point;
@@ -170,14 +168,14 @@ namespace Alvanor.STOPViz
 
             if (e.OldValue != null)
             {
-                (e.OldValue as Camera).CameraChanged -= hoopsVizControl.OnCameraViewChanged;
+                (e.OldValue as Manipulation.Camera.Camera).CameraChanged -= hoopsVizControl.OnCameraViewChanged;
             }
 
             // Only Camera instances are attached and applied. Any other ICamera is stored in the
             // property but never applied to the view.
-            if (e.NewValue is Camera && hoopsVizControl.canvas.View != null)
+            if (e.NewValue is Manipulation.Camera.Camera && hoopsVizControl.canvas.View != null)
             {
-                var newCameraView = e.NewValue as Camera;
+                var newCameraView = e.NewValue as Manipulation.Camera.Camera;
                 newCameraView.CameraChanged += hoopsVizControl.OnCameraViewChanged;
                 newCameraView.SetCamera(hoopsVizControl.canvas.View.GetSceneKey());
 
@@ -210,7 +208,7 @@ namespace Alvanor.STOPViz
             if (!(e.NewValue is RenderingMode renderingMode)) return;
             // Apart from Presentation, values are cast by number, so RenderingMode and HRenderMode
             // must keep matching numeric values.
-            var mode = renderingMode == RenderingMode.Presentation ? HRenderMode.Presentation : (HRenderMode)e.NewValue;
+            var mode = renderingMode == RenderingMode.Presentation ? HRenderMode.HRenderShaded : (HRenderMode)e.NewValue;
             hoopsVizControl.canvas?.View?.SetRenderMode(mode);
             hoopsVizControl.canvas?.Update();
         }
@@ -356,12 +354,12 @@ namespace Alvanor.STOPViz
             set => SetValue(CoordinateSystemProperty, value);
         }
 
-        public AxisMode AxisMode
+        public Manipulation.AxisMode AxisMode
         {
             // Not a dependency property; the value lives in the view. It reads None before Init,
             // and setting it before Init has no effect.
-            get => canvas?.View?.GetAxisMode() ?? AxisMode.None;
-            set => canvas?.View?.SetAxisMode(value);
+            get => (Manipulation.AxisMode?)canvas?.View?.GetAxisMode() ?? Manipulation.AxisMode.None;
+            set => canvas?.View?.SetAxisMode((global::AxisMode)value);
         }
 
         #region Helpers
@@ -404,7 +402,7 @@ namespace Alvanor.STOPViz
             // segment.
             CoordinateSystem = Handedness.Right;
             image.Source = canvas;
-            this.AxisMode = AxisMode.AxisOn;
+            this.AxisMode = Manipulation.AxisMode.AxisOn;
 
             Update();
         }
@@ -467,7 +465,7 @@ namespace Alvanor.STOPViz
             OnTransparencyPreferenceChanged(this, new DependencyPropertyChangedEventArgs(TransparencyPreferenceProperty, null, TransparencyPreference));
 
             // Always turns the axis back on; an earlier AxisMode choice from the host is not kept.
-            AxisMode = AxisMode.AxisOn;
+            AxisMode = Manipulation.AxisMode.AxisOn;
 
             Update();
         }

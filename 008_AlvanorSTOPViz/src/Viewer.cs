@@ -11,7 +11,8 @@ namespace Alvanor.STOPViz
 		Flat = 7,
 		HiddenLine = 6,
 		Gouraud = 8,
-		Phong = 10
+		Phong = 10,
+		Presentation = 11
 	}
 }
 
@@ -23,7 +24,8 @@ namespace Alvanor.STOPViz.Manipulation
 		AxisOff,
 		AxisSimple,
 		AxisCenter,
-		AxisOn
+		AxisOn,
+		None
 	}
 
 	public enum OperatorType

@@ -54,7 +54,7 @@ namespace Alvanor.STOPViz.Utilities
             key = -1;
         }
 
-        internal static void ReleaseKey(long key)
+        internal static void ReleaseKey(this long key)
         {
             if (key != -1)
             {
@@ -95,7 +95,7 @@ namespace Alvanor.STOPViz.Utilities
             return retVal;
         }
 
-        internal static float[] GetHOOPSVertices(Point3D[] vertices)
+        internal static float[] GetHOOPSVertices(this Point3D[] vertices)
         {
             // Flattened as x, y, z triples, so two points give six floats. Doubles are narrowed to
             // float.
@@ -111,7 +111,7 @@ namespace Alvanor.STOPViz.Utilities
             return retVal;
         }
 
-        internal static float[] GetHOOPSVectors(Vector3D[] vectors)
+        internal static float[] GetHOOPSVectors(this Vector3D[] vectors)
         {
             var retVal = new float[vectors.Length * 3];
             var i = 0;
@@ -125,7 +125,7 @@ namespace Alvanor.STOPViz.Utilities
             return retVal;
         }
 
-        internal static void UpdateColorMap(long segmentKey, IColorMap newColorMap)
+        internal static void UpdateColorMap(this long segmentKey, IColorMap newColorMap)
         {
             // -1 means no segment, so nothing is done.
             if (segmentKey == -1) return;

@@ -4,6 +4,17 @@ using System.Windows.Media.Media3D;
 namespace Alvanor.STOPViz.Manipulation.Camera
 {
 	/// <summary>
+	/// Iso is the first member, so it is the value of an unset ViewMode.
+	/// </summary>
+	public enum ViewMode
+	{
+		Iso,
+		XY,
+		YZ,
+		XZ,
+	}
+
+	/// <summary>
 	/// Camera state of a view. The Camera implementation raises CameraChanged from every setter and
 	/// uses Fov as both field width and height.
 	/// </summary>
@@ -53,5 +64,13 @@ namespace Alvanor.STOPViz.Manipulation.Camera
 		/// Occurs when [camera changed].
 		/// </summary>
 		event EventHandler CameraChanged;
+
+		/// <summary>
+		/// fov is nullable and projection defaults to null, so a caller can omit either while still
+		/// passing position, target and up.
+		/// </summary>
+		void UpdateCameraParams(Point3D position, Point3D target, Vector3D up, double? fov, string projection = null);
+
+		void SetViewMode(ViewMode viewMode);
 	}
 }
