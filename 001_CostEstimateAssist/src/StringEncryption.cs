@@ -6,7 +6,7 @@ using System.Text;
 
 namespace CostEstimateAssist
 {
-   public class StringEncryption
+   public static class StringEncryption
    {
       /// <summary>
       /// Protect and Unprotect must use the same entropy. Changing it makes every stored login
@@ -32,7 +32,7 @@ namespace CostEstimateAssist
       /// Any failure, such as bad Base64, another user or different entropy, returns an empty
       /// SecureString. Callers cannot tell this apart from an empty password.
       /// </summary>
-      public static SecureString DecryptString(string encryptedData)
+      public static SecureString DecryptString(this string encryptedData)
       {
          try
          {
@@ -88,7 +88,7 @@ namespace CostEstimateAssist
          return secure;
       }
 
-      public static string ToInsecureString(SecureString input)
+      public static string ToInsecureString(this SecureString input)
       {
          // The BSTR copy is zeroed and freed in finally even if the conversion throws.
          IntPtr ptr = Marshal.SecureStringToBSTR(input);

@@ -112,6 +112,7 @@ namespace NorreVik
 
             try
             {
+                LaunchFileCollectorMonitor();
                 App app = new App();
                 app.ZPLArgs = zplVariables;
                 app.ZPLFromCommandLine = zplFileName;
@@ -187,10 +188,10 @@ namespace NorreVik
         /// <returns></returns>
         private static string GetCLParamExp(string paramName, string paramExp, bool isOptional = false)
         {
-            // Builds a pattern whose second group is the value, which must be in double quotes
-            // after whitespace: "pid" with "\d+" gives (\s+-pid="(\d+)"), so  -pid="1234" yields
-            // 1234.
-            return string.Format(@"(\s+-{0}={1}){2}", paramName, string.Format(@"""({0})""", paramExp), isOptional ? "?" : string.Empty);
+            // Builds a pattern whose second group is the value alone: in double quotes after
+            // whitespace (-pid="1234" yields 1234), or bare up to the next whitespace, as Mono gives
+            // it (-pid=1234, or "-env=a b" for a value with spaces).
+            return string.Format(@"(\s+(?<q>"")?-{0}=(?<q>"")?{1}(?(q)""|(?=\s|$))){2}", paramName, string.Format(@"({0}?)", paramExp), isOptional ? "?" : string.Empty);
         }
 
         private static void Shutdown()

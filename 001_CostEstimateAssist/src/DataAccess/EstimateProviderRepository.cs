@@ -95,7 +95,7 @@ namespace CostEstimateAssist.DataAccess
         return new List<EstimateProvider>()
                 {
                     new EstimateProvider("Zalnolio", "http://estimator.supplier-one.example/EstimatorApi.php", ProviderID.Zalnolio),
-                    new EstimateProvider("ZalnolioTest", "http://estimator-test.supplier-one.example/EstimatorApi.php", ProviderID.ZalnolioTestServer),
+                    new EstimateProvider("Zalnolio Test Server", "http://estimator-test.supplier-one.example/EstimatorApi.php", ProviderID.ZalnolioTestServer),
                     new EstimateProvider("FenviTor", "http://api.supplier-two.example/autoquote", ProviderID.FenviTor)
                 };
       }

@@ -6,7 +6,6 @@ using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using Alvanor.Iso10110;
-using CostEstimateAssist.Main.BaseControls;
 using CostEstimateAssist.Properties;
 
 namespace CostEstimateAssist.Model

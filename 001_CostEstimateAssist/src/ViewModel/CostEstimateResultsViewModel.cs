@@ -335,9 +335,9 @@ namespace CostEstimateAssist.ViewModel
         {
             switch (ret)
             {
-                case ZENRIZA_Manager.PingResult.Failure:
+                case ZENRIZA_Manager.PingResult.PingFailed:
                     return null;
-                case ZENRIZA_Manager.PingResult.UpToDateVersion:
+                case ZENRIZA_Manager.PingResult.UpToDate:
                     return null;
                 case ZENRIZA_Manager.PingResult.NewerVersionAvailable:
                     return "New Cost Estimator features are available in the latest version of Optic Studio";
@@ -758,7 +758,7 @@ namespace CostEstimateAssist.ViewModel
         {
             // Create url, write, and retrieve HTTP request
 
-            HttpWebRequest request = (HttpWebRequest)WebRequest.Create("https://api.fenvitoroptical.com/estimator");
+            HttpWebRequest request = (HttpWebRequest)WebRequest.Create(System.Configuration.ConfigurationManager.AppSettings["FenviTorEstimatorAddress"]);
 
             string creds;
             try

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using CostEstimateAssist.Model;
-using CostEstimateAssist.Utility;
 using CostEstimateAssist.DataAccess;
 using System.Windows.Input;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using CostEstimateAssist.Model;
-using CostEstimateAssist.Utility;
 using System.Windows.Input;
 
 namespace CostEstimateAssist.ViewModel

@@ -463,7 +463,7 @@ namespace CostEstimateAssist.ZENRIZA
 				int serial = GetAlvanorSerial();
 				// A non-numeric resource throws here and ends as PingFailed.
 				int apiversion = int.Parse(CostEstimateAssist.Properties.Resources.APIVersion);
-				string dataFileAddress = string.Format("http://www.vendor.example/downloads/ZCE_00.dat?rnet=YOUR_ACCESS_KEY&dat1={0}&dat2={1}", serial, apiversion);
+				string dataFileAddress = string.Format(System.Configuration.ConfigurationManager.AppSettings["VersionFileAddress"], serial, apiversion);
 
 				using (WebClient webClient = new WebClient())
 				{

@@ -1,0 +1,93 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using CostEstimateAssist.DataAccess;
+using CostEstimateAssist.Model;
+using CostEstimateAssist.ViewModel;
+using Xunit;
+
+namespace CostEstimateAssist.Tests
+{
+    /// <summary>
+    /// The real clients (WCF for the SOAP estimator, HttpWebRequest for the REST one) against the
+    /// local stand-ins, at the addresses of 001's app.config.
+    /// </summary>
+    public class EstimateTests : IDisposable
+    {
+        readonly ZalnolioEstimator.EstimatorServer _soap = new ZalnolioEstimator.EstimatorServer("http://127.0.0.1:18731/");
+        readonly FenviTorEstimator.EstimatorServer _rest = new FenviTorEstimator.EstimatorServer("http://127.0.0.1:18732/");
+
+        static EstimateTests()
+        {
+            // Mono's WCF finds a configured contract by scanning the types of every loaded assembly,
+            // which fails on the WPF program (no WPF under Mono): it is told the two contracts first.
+            var util = typeof(System.ServiceModel.ChannelFactory).Assembly.GetType("System.ServiceModel.Configuration.ConfigUtil");
+            var known = util?.GetField("cached_named_config_types", BindingFlags.NonPublic | BindingFlags.Static)?.GetValue(null) as IList;
+            foreach (Type contract in new[] { typeof(Web.Zalnolio.Estimator.EstimatorApiPortType), typeof(Web.Zalnolio.EstimatorTest.EstimatorApiPortType) })
+            {
+                if (known == null)
+                    break;
+                object entry = Activator.CreateInstance(known.GetType().GetGenericArguments()[0], true);
+                entry.GetType().GetProperty("Category").SetValue(entry, 1); // Contract
+                entry.GetType().GetProperty("Name").SetValue(entry, contract.GetCustomAttribute<System.ServiceModel.ServiceContractAttribute>().ConfigurationName);
+                entry.GetType().GetProperty("Type").SetValue(entry, contract);
+                known.Add(entry);
+            }
+        }
+
+        public void Dispose()
+        {
+            _soap.Dispose();
+            _rest.Dispose();
+        }
+
+        static string PartFile(string material)
+        {
+            // Default part: edge diameter 15, thickness 5.
+            var part = new Part { PartName = "Lens A" };
+            part.Material.Material = material;
+            string file = Path.Combine(TestFiles.NewFolder(), "lens.xml");
+            part.exportSingletXml(file);
+            return file;
+        }
+
+        static List<ProviderSelection> Providers(bool withLogin)
+        {
+            return new EstimateProviderRepository("none.xml").GetProviders().Select(p => new ProviderSelection(p, true, new ProviderLogin
+            {
+                UserName = withLogin ? "user" : "",
+                PasswordHash = StringEncryption.EncryptString(StringEncryption.ToSecureString("s3cret"))
+            })).ToList();
+        }
+
+        [Fact]
+        public void EachEstimatorQuotesThePart()
+        {
+            var results = CostEstimateResultsViewModel.GetCostEstimates(PartFile("N-BK7"), Providers(true), new List<uint> { 2, 10 });
+
+            string Row(string provider, uint quantity) => string.Join("|", results.Where(r => r.Item1.Name == provider && r.Item2 == quantity).Select(r => r.Item3 + ";" + r.Item4));
+            Assert.Equal("420;", Row("Zalnolio", 2));
+            Assert.Equal("140;", Row("Zalnolio", 10));
+            Assert.Equal("140;", Row("Zalnolio Test Server", 10));
+            Assert.Equal("435;", Row("FenviTor", 1));
+            Assert.Equal("108.75;", Row("FenviTor", 10));
+            Assert.Equal(7, results.Count);
+        }
+
+        [Fact]
+        public void UnpricedPartsAndMissingLoginsGiveMessages()
+        {
+            var results = CostEstimateResultsViewModel.GetCostEstimates(PartFile(""), Providers(true), new List<uint> { 2 });
+            Assert.Equal("[Code 2] Material not given", results.Single(r => r.Item1.Name == "Zalnolio").Item4);
+            var rest = results.Single(r => r.Item1.Name == "FenviTor");
+            Assert.True(double.IsNaN(rest.Item3));
+            Assert.Equal("(2) Material not given", rest.Item4.Trim());
+
+            results = CostEstimateResultsViewModel.GetCostEstimates(PartFile("N-BK7"), Providers(false), new List<uint> { 2 });
+            Assert.All(results, r => Assert.Equal(Properties.Resources.Error_CredentialsNeeded, r.Item4));
+        }
+    }
+}
