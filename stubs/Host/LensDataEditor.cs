@@ -1,5 +1,5 @@
 // Stand-in for the host's lens data editor (the host's engine is not in the project): the surface rows of a lens file
-// as OpticalSystem read them. Row i is surface i (0 the object); a row outside them is not valid.
+// as OpticalSystem read them. Row i is surface i (0 the object); a row outside them is an empty standard row.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -28,7 +28,7 @@ namespace GalviVex.ZENRIZA
 
         public ILDERow GetSurfaceAt(int SurfaceNumber)
         {
-            return SurfaceNumber >= 0 && SurfaceNumber < Rows.Count ? Rows[SurfaceNumber] : new LDERow(SurfaceNumber, false);
+            return SurfaceNumber >= 0 && SurfaceNumber < Rows.Count ? Rows[SurfaceNumber] : new LDERow(SurfaceNumber);
         }
 
         public int RowToSurfaceOffset { get => throw new NotSupportedException(); }
@@ -98,10 +98,9 @@ namespace GalviVex.ZENRIZA
         private double? _MechanicalSemiDiameter;
         private string _Material = string.Empty, _Coating = string.Empty, _Comment = string.Empty;
 
-        public LDERow(int surfaceNumber, bool isValid = true)
+        public LDERow(int surfaceNumber)
         {
-            SurfaceNumber = surfaceNumber;
-            IsValidRow = isValid;
+            RowIndex = surfaceNumber;
         }
 
         public override object InitializeLifetimeService()
@@ -136,9 +135,7 @@ namespace GalviVex.ZENRIZA
             }
         }
 
-        public bool IsValidRow { get; }
-        public int SurfaceNumber { get; }
-        public int RowIndex => SurfaceNumber;
+        public int RowIndex { get; }
         public SurfaceType Type => _Type;
         public double Radius { get => _Radius; set => throw new NotSupportedException(); }
         public double Thickness { get => _Thickness; set => throw new NotSupportedException(); }
@@ -188,5 +185,7 @@ namespace GalviVex.ZENRIZA
         public string RowTypeName { get => throw new NotSupportedException(); }
         public string Bookmark { get => throw new NotSupportedException(); set => throw new NotSupportedException(); }
         public global::ZENRIZA.Editors.IEditorCell GetCellAt(int pos) => throw new NotSupportedException();
+        public bool IsValidRow { get => throw new NotSupportedException(); }
+        public int SurfaceNumber { get => throw new NotSupportedException(); }
     }
 }

@@ -88,7 +88,7 @@ namespace GalviVex.ZENRIZA
                 {
                     case "NAME": name = string.Join(" ", args); break;
                     case "SURF": surfaces.Add(new LDERow(surfaces.Count)); break;
-                    case "TOL": operands.Add(new TDERow(operands.Count + 1, args)); break;
+                    case "TOL": operands.Add(new TDERow(args)); break;
                     default:
                         surface?.Read(line.Key, args);
                         break;

@@ -7,16 +7,9 @@ namespace GalviVex.Common.ViewModels
 {
     public class SettingsData : MarshalByRefObject, ISettingsData
     {
-        public IZAPI_BaseObject Owner { get; private set; }
-
-        public SettingsData(IZAPI_BaseObject owner)
-        {
-            Owner = owner;
-        }
-
         public ISettingsData Copy(IZAPI_BaseObject owner)
         {
-            return new SettingsData(owner);
+            return new SettingsData();
         }
 
         public int NumberOfSettings { get => throw new NotSupportedException(); }

@@ -1,5 +1,5 @@
 // Stand-in for the host's tolerance data editor (the host's engine is not in the project): the TOL rows of a lens
-// file as OpticalSystem read them. Operands are numbered from 1; a row outside them is not valid (type TOFF).
+// file as OpticalSystem read them. Operands are numbered from 1; a row outside them is of type TOFF.
 using System;
 using System.Collections.Generic;
 using ZENRIZA.Editors;
@@ -25,7 +25,7 @@ namespace GalviVex.ZENRIZA
 
         public ITDERow GetOperandAt(int OperandNumber)
         {
-            return OperandNumber >= 1 && OperandNumber <= Rows.Count ? Rows[OperandNumber - 1] : new TDERow(OperandNumber, null);
+            return OperandNumber >= 1 && OperandNumber <= Rows.Count ? Rows[OperandNumber - 1] : new TDERow(null);
         }
 
         public int RowToOperandOffset { get => throw new NotSupportedException(); }
@@ -64,12 +64,10 @@ namespace GalviVex.ZENRIZA
         private readonly double _Nominal, _Min, _Max;
 
         /// <summary>
-        /// args: type, param1, param2, nominal, min, max; null for a row that is not valid.
+        /// args: type, param1, param2, nominal, min, max; null for a row outside the operands.
         /// </summary>
-        public TDERow(int operandNumber, List<string> args)
+        public TDERow(List<string> args)
         {
-            OperandNumber = operandNumber;
-            IsValidRow = args != null;
             if (args == null)
             {
                 return;
@@ -90,9 +88,6 @@ namespace GalviVex.ZENRIZA
             return null;
         }
 
-        public bool IsValidRow { get; }
-        public int OperandNumber { get; }
-        public int RowIndex => OperandNumber;
         public ToleranceOperandType Type => _Type;
         public int Param1 { get => _Param1; set => throw new NotSupportedException(); }
         public int Param2 { get => _Param2; set => throw new NotSupportedException(); }
@@ -126,5 +121,8 @@ namespace GalviVex.ZENRIZA
         public string RowTypeName { get => throw new NotSupportedException(); }
         public string Bookmark { get => throw new NotSupportedException(); set => throw new NotSupportedException(); }
         public global::ZENRIZA.Editors.IEditorCell GetCellAt(int pos) => throw new NotSupportedException();
+        public bool IsValidRow { get => throw new NotSupportedException(); }
+        public int OperandNumber { get => throw new NotSupportedException(); }
+        public int RowIndex { get => throw new NotSupportedException(); }
     }
 }

@@ -42,10 +42,8 @@ namespace GalviVex.Common.ViewModels
         public event Action ApplicationClosed;
 
         /// <summary>
-        /// Why an unconnected application could not connect: the host's error output and its code.
+        /// Why an unconnected application could not connect: the code that the connection made of the host's error.
         /// </summary>
-        public string InitializationErrors { get; private set; }
-
         public string ErrorCode { get; private set; }
 
         public ZENRIZA_Application()
@@ -63,16 +61,15 @@ namespace GalviVex.Common.ViewModels
             Mode = ZENRIZA_Mode.Plugin;
         }
 
-        private ZENRIZA_Application(LicenseStatusType status, string errors, string code)
+        private ZENRIZA_Application(LicenseStatusType status, string code)
         {
             UnconnectedStatus = status;
-            InitializationErrors = errors;
             ErrorCode = code;
         }
 
         public static ZENRIZA_Application CreateUnconnected(LicenseStatusType status, string errors, string code)
         {
-            return new ZENRIZA_Application(status, errors, code);
+            return new ZENRIZA_Application(status, code);
         }
 
         /// <summary>
@@ -195,7 +192,7 @@ namespace GalviVex.Common.ViewModels
 
         public ISettingsData CreateSettingsFromParent(IZAPI_BaseObject parent)
         {
-            return new SettingsData(parent);
+            return new SettingsData();
         }
 
         public IZOSAPI_Callback LoadNETCallback(string assemblyPath, string typeName, ISettingsData settings)

@@ -17,12 +17,7 @@ namespace Microsoft.WindowsAPICodePack.Dialogs
     {
         public CommonFileDialogFilter(string rawDisplayName, string extensionList)
         {
-            DisplayName = rawDisplayName;
-            Extensions = extensionList;
         }
-
-        public string DisplayName { get; set; }
-        public string Extensions { get; }
     }
 
     public class CommonSaveFileDialog : IDisposable

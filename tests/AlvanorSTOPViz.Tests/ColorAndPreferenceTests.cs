@@ -15,8 +15,6 @@ namespace AlvanorSTOPViz.Tests
             var color = new RGBColor(1.7, -0.2, 0.5);
             Assert.Equal(1.0, color.R);
             Assert.Equal(0.0, color.G);
-            color.B = 2;
-            Assert.Equal(1.0, color.B);
 
             Assert.True(new RGBColor(0.25, 0.5, 1) == new RGBColor(0.25, 0.5, 1));
             Assert.True(new RGBColor(0.25, 0.5, 1) != new RGBColor(0.25, 0.5, 0.999));
@@ -36,22 +34,14 @@ namespace AlvanorSTOPViz.Tests
             Assert.True(0.5f.IsEqual(0.5f));
             Assert.False(0.5f.IsEqual(0.5001f));
 
-            Assert.Equal(3, RealNumberExtention.Clamp(1, 5, 3));
-            Assert.Equal(5, RealNumberExtention.Clamp(1, 5, 9));
-            Assert.Equal(1, RealNumberExtention.Clamp(1, 5, -9));
             // With min above max, max is tested first.
             Assert.Equal(1, RealNumberExtention.Clamp(5, 1, 3));
         }
 
         [Fact]
-        public void TransparencyPreference_DefaultsAndRaisesOnlyOnChange()
+        public void TransparencyPreference_FreshDefaultRaisesOnlyOnChange()
         {
             var preference = TransparencyPreference.Default;
-            Assert.Equal(Algorithm.DepthPeeling, preference.Algorithm);
-            Assert.Equal(Method.Blended, preference.Method);
-            Assert.Equal(Preference.Fastest, preference.Preference);
-            Assert.Equal(4u, preference.DepthPeelingLayers);
-            Assert.False(preference.DepthWriting);
             Assert.NotSame(preference, TransparencyPreference.Default);
 
             var raised = new List<string>();

@@ -7,7 +7,7 @@ namespace CostEstimateAssist.View {
     /// </summary>
     public partial class TitleBlockView : UserControl {
         /// <summary>
-        /// The layout is an empty grid with no logic behind it.
+        /// The layout comes entirely from the matching XAML, with no logic behind it.
         /// </summary>
         public TitleBlockView() {
             InitializeComponent();

@@ -8,10 +8,10 @@ public enum HMouFlags { HMF_MIDDLE = 0x10 }
 public class HBaseOperator : HEventListener {
   private HandleRef swigCPtr;
   public HBaseOperator(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) { swigCPtr = new HandleRef(this, cPtr); }
-  public HBaseOperator(HBaseView view) : this(IntPtr.Zero, true) { }
+  public HBaseOperator(HBaseView view) : this(IntPtr.Zero, true) { m_pView = view; }
   public static HandleRef getCPtr(HBaseOperator obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
-  protected HBaseView m_pView { get { return null; } set { } }
-  public HBaseView GetView() { return null; }
+  protected HBaseView m_pView { get; set; }
+  public HBaseView GetView() { return m_pView; }
   public virtual bool OperatorStarted() { return false; }
   public void SetOperatorStarted(bool started) { }
   public HPoint GetFirstPoint() { return null; }
