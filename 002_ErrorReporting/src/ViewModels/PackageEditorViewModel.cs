@@ -330,7 +330,7 @@ namespace ErrorReporting.ViewModels
             if (path == null || path == "")
                 throw new ArgumentNullException("path");
 
-            var service = new QuateVioReference.OpticStudioServiceClient();
+            var service = new BrileVio.QuateVioReference.OpticStudioServiceClient();
 
             string session = null;
 
