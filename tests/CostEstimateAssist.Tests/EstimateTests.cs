@@ -17,8 +17,8 @@ namespace CostEstimateAssist.Tests
     /// </summary>
     public class EstimateTests : IDisposable
     {
-        readonly ZalnolioEstimator.EstimatorServer _soap = new ZalnolioEstimator.EstimatorServer("http://127.0.0.1:18731/");
-        readonly FenviTorEstimator.EstimatorServer _rest = new FenviTorEstimator.EstimatorServer("http://127.0.0.1:18732/");
+        readonly Estimators.ZalnolioEstimator _soap = new Estimators.ZalnolioEstimator("http://127.0.0.1:18731/");
+        readonly Estimators.FenviTorEstimator _rest = new Estimators.FenviTorEstimator("http://127.0.0.1:18732/");
 
         static EstimateTests()
         {

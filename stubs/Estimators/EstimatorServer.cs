@@ -1,8 +1,5 @@
-// Stand-in for the supplier's REST auto-quote estimator, which 001's getCostEstimateFromFenviTor
-// calls: a POST of the singlet XML with a sign-in token in the "Authorize" header. A small local
-// HTTP server: it prices the singlet from its edge diameter and thickness for 1, 10 and 100 lenses
-// (lines Lenses Number=".." Cost=".."), and answers Error-Code/Error-Message for a singlet it
-// can't price; 401 without a token.
+// Stand-in for the suppliers' estimator web services that 001 calls: what both share. A small local HTTP server that
+// answers each request with the estimator's reply, and the checks both make on a singlet before pricing it.
 using System;
 using System.Globalization;
 using System.IO;
@@ -12,15 +9,17 @@ using System.Text;
 using System.Threading;
 using System.Xml.Linq;
 
-namespace FenviTorEstimator
+namespace Estimators
 {
-    public class EstimatorServer : IDisposable
+    public abstract class EstimatorServer : IDisposable
     {
         private readonly HttpListener _listener = new HttpListener();
+        private readonly string _contentType;
 
-        /// <param name="prefix">e.g. http://127.0.0.1:18732/ (serves every path below it)</param>
-        public EstimatorServer(string prefix)
+        /// <param name="prefix">e.g. http://127.0.0.1:18731/ (serves every path below it)</param>
+        protected EstimatorServer(string prefix, string contentType)
         {
+            _contentType = contentType;
             _listener.Prefixes.Add(prefix);
             _listener.Start();
             new Thread(Serve) { IsBackground = true }.Start();
@@ -37,14 +36,14 @@ namespace FenviTorEstimator
                 try
                 {
                     string request = new StreamReader(context.Request.InputStream, Encoding.UTF8).ReadToEnd();
-                    if (string.IsNullOrEmpty(context.Request.Headers["Authorize"]))
+                    if (!Authorized(context.Request))
                     {
                         context.Response.StatusCode = 401;
                         context.Response.Close();
                         continue;
                     }
                     byte[] reply = Encoding.UTF8.GetBytes(Answer(request));
-                    context.Response.ContentType = "application/xml; charset=utf-8";
+                    context.Response.ContentType = _contentType;
                     context.Response.OutputStream.Write(reply, 0, reply.Length);
                     context.Response.Close();
                 }
@@ -55,8 +54,19 @@ namespace FenviTorEstimator
             }
         }
 
-        /// <summary>Singlet XML in, quote lines out.</summary>
-        public static string Answer(string singletXml)
+        protected virtual bool Authorized(HttpListenerRequest request)
+        {
+            return true;
+        }
+
+        /// <summary>The request's body in, the reply's body out.</summary>
+        protected abstract string Answer(string request);
+
+        /// <summary>The estimator's error answer.</summary>
+        protected abstract string Error(int code, string text);
+
+        /// <summary>A singlet that can be read and names its material is priced; else the error answer.</summary>
+        protected string Price(string singletXml, Func<XDocument, string> price)
         {
             XDocument singlet;
             try { singlet = XDocument.Parse(singletXml.TrimStart('\uFEFF')); }
@@ -64,23 +74,10 @@ namespace FenviTorEstimator
 
             if (string.IsNullOrWhiteSpace((string)singlet.Descendants().Select(e => e.Attribute("material_type")).FirstOrDefault(a => a != null)))
                 return Error(2, "Material not given");
-
-            double unitBase = 30 + 1.5 * Number(singlet, "edge_diameter") + 4 * Number(singlet, "thickness");
-            var reply = new StringBuilder("<Quote>\n");
-            foreach (int number in new[] { 1, 10, 100 })
-            {
-                double cost = Math.Round(unitBase * (1 + 5.0 / number), 2);
-                reply.AppendFormat(CultureInfo.InvariantCulture, "<Lenses Number=\"{0}\" Cost=\"{1}\"/>\n", number, cost);
-            }
-            return reply.Append("</Quote>\n").ToString();
+            return price(singlet);
         }
 
-        static string Error(int code, string text)
-        {
-            return string.Format("<Quote>\n<Error Error-Code=\"{0}\" Error-Message=\"{1}\"/>\n</Quote>\n", code, text);
-        }
-
-        static double Number(XDocument doc, string name)
+        protected static double Number(XDocument doc, string name)
         {
             XAttribute value = doc.Descendants().Where(e => e.Name.LocalName == name).Select(e => e.Attribute("value")).FirstOrDefault(a => a != null);
             return value == null ? 0 : double.Parse(value.Value, CultureInfo.InvariantCulture);
