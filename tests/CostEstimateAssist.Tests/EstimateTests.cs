@@ -36,6 +36,10 @@ namespace CostEstimateAssist.Tests
                 entry.GetType().GetProperty("Type").SetValue(entry, contract);
                 known.Add(entry);
             }
+            // Mono's WCF loads its configuration lazily and not thread-safely: the program asks for
+            // its estimates in parallel, so each client's configuration is loaded here first.
+            new Web.Zalnolio.Estimator.EstimatorApiPortTypeClient("EstimatorApiPort").Abort();
+            new Web.Zalnolio.EstimatorTest.EstimatorApiPortTypeClient("EstimatorApiPort2").Abort();
         }
 
         public void Dispose()
