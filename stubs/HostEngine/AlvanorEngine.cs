@@ -1,5 +1,6 @@
 // Stand-in for the host engine's managed wrappers (AlvanorEngine: system manager, lens drawing data, preferences):
-// the host engine is not here; plain classes whose members return defaults.
+// the host engine is not here; plain classes whose members return defaults. GD.DemoMode defaults to true: the host's licence
+// here always refuses, so the engine answers as an unlicensed (demo) host.
 using System.Collections.Generic;
 using System.Drawing;
 
@@ -19,7 +20,7 @@ namespace AlvanorEngine
 
     public class GD
     {
-        public bool DemoMode { get; set; }
+        public bool DemoMode { get; set; } = true;
     }
 
     public class Analysis

@@ -1,5 +1,6 @@
 // Stand-in for the native 3D toolkit's operator proxies (HBaseOperator, the HOp* operators, HUtilityGeomHandle,
-// HUtilityGeometryCreation, HMouFlags): the native toolkit is not here; the handlers return 0 and move nothing.
+// HUtilityGeometryCreation, HMouFlags): the native toolkit is not here; the handlers return 0 and move nothing. An operator keeps
+// its started flag and its first and new points (plain points until set), a relative orbit its centre.
 using System;
 using System.Runtime.InteropServices;
 
@@ -12,12 +13,14 @@ public class HBaseOperator : HEventListener {
   public static HandleRef getCPtr(HBaseOperator obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
   protected HBaseView m_pView { get; set; }
   public HBaseView GetView() { return m_pView; }
-  public virtual bool OperatorStarted() { return false; }
-  public void SetOperatorStarted(bool started) { }
-  public HPoint GetFirstPoint() { return null; }
-  public void SetFirstPoint(HPoint p) { }
-  public HPoint GetNewPoint() { return null; }
-  public void SetNewPoint(HPoint p) { }
+  private bool started;
+  private HPoint firstPoint = new HPoint(), newPoint = new HPoint();
+  public virtual bool OperatorStarted() { return started; }
+  public void SetOperatorStarted(bool started) { this.started = started; }
+  public HPoint GetFirstPoint() { return firstPoint; }
+  public void SetFirstPoint(HPoint p) { firstPoint = p; }
+  public HPoint GetNewPoint() { return newPoint; }
+  public void SetNewPoint(HPoint p) { newPoint = p; }
   public virtual HBaseOperator Clone() { return null; }
   public virtual string GetName() { return null; }
   public virtual int OnLButtonDown(HEventInfo hevent) { return 0; }
@@ -62,8 +65,9 @@ public class HOpConstructPolyline : HBaseOperator { public HOpConstructPolyline(
 
 public class HOpCameraRelativeOrbit : HBaseOperator {
   public HOpCameraRelativeOrbit(HBaseView view) : base(view) { }
-  public HPoint GetCenter() { return null; }
-  public void SetCenter(HPoint center) { }
+  private HPoint center = new HPoint();
+  public HPoint GetCenter() { return center; }
+  public void SetCenter(HPoint center) { this.center = center; }
 }
 
 public class HOpMoveHandle : HBaseOperator {

@@ -1,5 +1,6 @@
 // Stand-in for the native 3D toolkit's view proxies (HBaseView, HSelectionSet, HConstantFrameRate, HIOManager): the native toolkit
-// is not here; the view draws nothing and its members return defaults.
+// is not here; the view draws nothing and its members return defaults, but it keeps the model, selection and operator it is
+// given and hands back a plain frame-rate object, and HIOManager a plain current manager (with no output handler).
 using System;
 using System.Runtime.InteropServices;
 using System.Text;
@@ -7,11 +8,15 @@ using System.Text;
 public class HBaseView : HEventListener {
   private HandleRef swigCPtr;
   public HBaseView(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) { swigCPtr = new HandleRef(this, cPtr); }
-  public HBaseView(HBaseModel model, string alias, string driver_type, string instance_name, IntPtr window_handle, IntPtr colormap, IntPtr clip_override, IntPtr window_handle_2, string driver_path) : this(IntPtr.Zero, true) { }
+  public HBaseView(HBaseModel model, string alias, string driver_type, string instance_name, IntPtr window_handle, IntPtr colormap, IntPtr clip_override, IntPtr window_handle_2, string driver_path) : this(IntPtr.Zero, true) { this.model = model; }
+  private readonly HBaseModel model;
+  private HSelectionSet selection;
+  private HBaseOperator op;
+  private readonly HConstantFrameRate constantFrameRate = new HConstantFrameRate(IntPtr.Zero, true);
   public static HandleRef getCPtr(HBaseView obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
   public virtual void Init() { }
   public virtual void Update() { }
-  public HBaseModel GetModel() { return null; }
+  public HBaseModel GetModel() { return model; }
   public long GetSceneKey() { return 0; }
   public long GetViewKey() { return 0; }
   public long GetModelKey() { return 0; }
@@ -20,12 +25,12 @@ public class HBaseView : HEventListener {
   public long GetCuttingPlanesKey() { return 0; }
   public bool GetCuttingPlanesExist(string name) { return false; }
   public string GetDriverType() { return null; }
-  public HBaseOperator GetOperator() { return null; }
-  public HBaseOperator GetCurrentOperator() { return null; }
-  public void SetOperator(HBaseOperator op) { }
-  public HSelectionSet GetSelection() { return null; }
-  public void SetSelection(HSelectionSet selection) { }
-  public HConstantFrameRate GetConstantFrameRateObject() { return null; }
+  public HBaseOperator GetOperator() { return op; }
+  public HBaseOperator GetCurrentOperator() { return op; }
+  public void SetOperator(HBaseOperator op) { this.op = op; }
+  public HSelectionSet GetSelection() { return selection; }
+  public void SetSelection(HSelectionSet selection) { this.selection = selection; }
+  public HConstantFrameRate GetConstantFrameRateObject() { return constantFrameRate; }
   public void GetCamera(HCamera camera) { }
   public void SetCamera(HCamera camera) { }
   public void SetCamera(HPoint position, HPoint target, HPoint up_vector, float field_width, float field_height, string projection) { }
@@ -102,6 +107,7 @@ public class HIOManager : IDisposable {
   public HIOManager(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
   public static HandleRef getCPtr(HIOManager obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
   public virtual void Dispose() { swigCMemOwn = false; swigCPtr = new HandleRef(null, IntPtr.Zero); GC.SuppressFinalize(this); }
-  public static HIOManager GetCurrentHIOManager() { return null; }
+  private static readonly HIOManager current = new HIOManager(IntPtr.Zero, false);
+  public static HIOManager GetCurrentHIOManager() { return current; }
   public HOutputHandler GetOutputHandler(string file_type) { return null; }
 }

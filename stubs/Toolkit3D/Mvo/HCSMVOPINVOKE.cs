@@ -1,10 +1,13 @@
 // Stand-in for the native 3D toolkit's view/model library entry points (the native toolkit is not here): one typed method per entry point
 // that the proxies call, generated from their call sites; each returns the default of its type, and the director connects do nothing.
+// The timer manager that the database holds and the behaviour manager that a model holds are one plain native block each, never
+// freed, so that HDB.GetHTManager() and HBaseModel.GetBhvBehaviorManager() hand back a wrapper (which does not own it), not null.
 using System;
 using System.Runtime.InteropServices;
 using System.Text;
 
 class HCSMVOPINVOKE {
+  static readonly IntPtr timerManager = Marshal.AllocHGlobal(1), behaviorManager = Marshal.AllocHGlobal(1);
   public class SWIGPendingException { public static bool Pending { get { return false; } } public static Exception Retrieve() { return null; } }
   public static IntPtr BREP_CoEdge_m_edge_get(HandleRef a) => default;
   public static void BREP_CoEdge_m_edge_set(HandleRef a, HandleRef b) { }
@@ -201,8 +204,8 @@ class HCSMVOPINVOKE {
   public static void HBaseModel_FlushSwigExplicitHBaseModel(HandleRef a) { }
   public static long HBaseModel_GetBBoxKey(HandleRef a) => default;
   public static long HBaseModel_GetBBoxKeySwigExplicitHBaseModel(HandleRef a) => default;
-  public static IntPtr HBaseModel_GetBhvBehaviorManager(HandleRef a) => default;
-  public static IntPtr HBaseModel_GetBhvBehaviorManagerSwigExplicitHBaseModel(HandleRef a) => default;
+  public static IntPtr HBaseModel_GetBhvBehaviorManager(HandleRef a) => behaviorManager;
+  public static IntPtr HBaseModel_GetBhvBehaviorManagerSwigExplicitHBaseModel(HandleRef a) => behaviorManager;
   public static bool HBaseModel_GetContainsDouble(HandleRef a) => default;
   public static IntPtr HBaseModel_GetDispatchXML(HandleRef a) => default;
   public static IntPtr HBaseModel_GetEventManager(HandleRef a) => default;
@@ -411,7 +414,7 @@ class HCSMVOPINVOKE {
   public static IntPtr HDB_GetHDB() => default;
   public static IntPtr HDB_GetHIOManager() => default;
   public static IntPtr HDB_GetHImManager() => default;
-  public static IntPtr HDB_GetHTManager() => default;
+  public static IntPtr HDB_GetHTManager() => timerManager;
   public static string HDB_GetInstanceBase() => default;
   public static int HDB_GetInstanceCount() => default;
   public static bool HDB_GetIsolatedDrivers() => default;

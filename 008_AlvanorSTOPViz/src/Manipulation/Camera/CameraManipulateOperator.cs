@@ -296,7 +296,7 @@ namespace Alvanor.STOPViz.Manipulation.Camera
 					return rightButton;
 				case MouseButton.Middle:
 					return midleButton;
-				// Only left, right and middle can carry presets; XButton1 and XButton2 throw.
+				// Only left, right and middle have button events; the wheel is bound by InitButtonEvent.
 				default:
 					throw new NotImplementedException();
 			}
@@ -357,6 +357,7 @@ namespace Alvanor.STOPViz.Manipulation.Camera
 			leftButton = new ButtonEvent();
 			rightButton = new ButtonEvent();
 			midleButton = new ButtonEvent();
+			mouseWhell = null;
 		}
 
 		/// <summary>
