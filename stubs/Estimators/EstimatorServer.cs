@@ -1,57 +1,31 @@
-// Stand-in for the suppliers' estimator web services that 001 calls: what both share. A small local HTTP server that
-// answers each request with the estimator's reply, and the checks both make on a singlet before pricing it.
+// Stand-in for the suppliers' estimator web services that 001 calls: what both share. Each request on the
+// HTTP server loop is answered with the estimator's reply, and the checks both make on a singlet before pricing it.
 using System;
 using System.Globalization;
-using System.IO;
 using System.Linq;
 using System.Net;
 using System.Text;
-using System.Threading;
 using System.Xml.Linq;
 
 namespace Estimators
 {
-    public abstract class EstimatorServer : IDisposable
+    public abstract class EstimatorServer : HttpServer
     {
-        private readonly HttpListener _listener = new HttpListener();
         private readonly string _contentType;
 
         /// <param name="prefix">e.g. http://127.0.0.1:18731/ (serves every path below it)</param>
-        protected EstimatorServer(string prefix, string contentType)
+        protected EstimatorServer(string prefix, string contentType) : base(prefix)
         {
             _contentType = contentType;
-            _listener.Prefixes.Add(prefix);
-            _listener.Start();
-            new Thread(Serve) { IsBackground = true }.Start();
         }
 
-        private void Serve()
+        protected override void Answer(HttpListenerRequest request, HttpListenerResponse response)
         {
-            while (_listener.IsListening)
-            {
-                HttpListenerContext context;
-                try { context = _listener.GetContext(); }
-                catch (Exception) { return; }
-
-                try
-                {
-                    string request = new StreamReader(context.Request.InputStream, Encoding.UTF8).ReadToEnd();
-                    if (!Authorized(context.Request))
-                    {
-                        context.Response.StatusCode = 401;
-                        context.Response.Close();
-                        continue;
-                    }
-                    byte[] reply = Encoding.UTF8.GetBytes(Answer(request));
-                    context.Response.ContentType = _contentType;
-                    context.Response.OutputStream.Write(reply, 0, reply.Length);
-                    context.Response.Close();
-                }
-                catch (Exception)
-                {
-                    context.Response.Abort();
-                }
-            }
+            string body = Text(request);
+            if (!Authorized(request))
+                response.StatusCode = 401;
+            else
+                Reply(response, _contentType, Encoding.UTF8.GetBytes(Answer(body)));
         }
 
         protected virtual bool Authorized(HttpListenerRequest request)
@@ -81,11 +55,6 @@ namespace Estimators
         {
             XAttribute value = doc.Descendants().Where(e => e.Name.LocalName == name).Select(e => e.Attribute("value")).FirstOrDefault(a => a != null);
             return value == null ? 0 : double.Parse(value.Value, CultureInfo.InvariantCulture);
-        }
-
-        public void Dispose()
-        {
-            _listener.Close();
         }
     }
 }

@@ -22,6 +22,32 @@ namespace CostEstimateAssist.Tests
         }
 
         [Fact]
+        public void TheVersionNoticeComesFromTheServedVersionFile()
+        {
+            // The download stand-in hands out its folder's files at app.config's VersionFileAddress.
+            string folder = TestFiles.NewFolder();
+            using (new Estimators.DownloadServer("http://127.0.0.1:18739/downloads/", folder))
+            {
+                ZENRIZA_Manager.CreateAlvanorWebFile(folder);
+                Assert.Equal(ZENRIZA_Manager.PingResult.UpToDate, ZENRIZA_Manager.PingAlvanorWeb());
+
+                // One record of a newer, backwards compatible API version.
+                using (var w = new BinaryWriter(File.Create(Path.Combine(folder, "ZCE_00.dat"))))
+                {
+                    w.Write(150001);
+                    w.Write(1);
+                    w.Write(150100);
+                    w.Write(150601);
+                    w.Write(true);
+                    w.Write(true);
+                }
+                Assert.Equal(ZENRIZA_Manager.PingResult.NewerVersionAvailable, ZENRIZA_Manager.PingAlvanorWeb());
+            }
+            // That result would answer the next estimate at once with the notice: no ping is remembered.
+            typeof(ZENRIZA_Manager).GetField("LastPingResult", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+        }
+
+        [Fact]
         public void ALensOfTheHostsSystemBecomesAPart()
         {
             string file = Path.Combine(TestFiles.NewFolder(), "lens.zentatro");
