@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.ServiceModel;
 using System.Text;
 using System.Threading;
 using BrileVio.Properties;
@@ -13,6 +14,11 @@ namespace BrileVio.Tests
     public class LicenseManagerTests
     {
         static readonly LicenseManager lm = LicenseManager.Create();
+
+        static LicenseManagerTests()
+        {
+            MonoWcf.KnowContracts(typeof(BrileVio.QuateVioReference.IOpticStudioService));
+        }
 
         [Fact]
         public void KeyListIsEmptyWithTheRefusingDongle()
@@ -28,6 +34,18 @@ namespace BrileVio.Tests
             Assert.Equal(Resources.ErrorGetTransferRecipient, Assert.Throws<LicenseManagerException>(() => lm.RegisterRecipient()).Message);
             Assert.Equal(Resources.ErrorGetTransferRecipient, Assert.Throws<LicenseManagerException>(() => lm.DetachKey(new KeyInfo { KeyId = "1" })).Message);
             Assert.Throws<ArgumentNullException>(() => lm.CancelDetachKey(" "));
+        }
+
+        [Fact]
+        public void PushingAKeyIsRefusedByTheLicenceService()
+        {
+            // The first step that needs no dongle: reading the recipient's data from the service.
+            using (new SupportService.SupportServer("http://127.0.0.1:18733/", Path.GetTempPath()))
+            {
+                var e = Assert.Throws<LicenseManagerException>(() => lm.PushKey("{0123abcd-4567-89ab-cdef-0123456789ab}", new KeyInfo { KeyId = "1" }));
+                Assert.Equal(Resources.ErrorRecipientException, e.Message);
+                Assert.Equal(SupportService.SupportServer.Refused, Assert.IsType<FaultException<int>>(e.InnerException).Detail);
+            }
         }
 
         [Fact]

@@ -1,9 +1,7 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using CostEstimateAssist.DataAccess;
 using CostEstimateAssist.Model;
 using CostEstimateAssist.ViewModel;
@@ -22,20 +20,7 @@ namespace CostEstimateAssist.Tests
 
         static EstimateTests()
         {
-            // Mono's WCF finds a configured contract by scanning the types of every loaded assembly,
-            // which fails on the WPF program (no WPF under Mono): it is told the two contracts first.
-            var util = typeof(System.ServiceModel.ChannelFactory).Assembly.GetType("System.ServiceModel.Configuration.ConfigUtil");
-            var known = util?.GetField("cached_named_config_types", BindingFlags.NonPublic | BindingFlags.Static)?.GetValue(null) as IList;
-            foreach (Type contract in new[] { typeof(Web.Zalnolio.Estimator.EstimatorApiPortType), typeof(Web.Zalnolio.EstimatorTest.EstimatorApiPortType) })
-            {
-                if (known == null)
-                    break;
-                object entry = Activator.CreateInstance(known.GetType().GetGenericArguments()[0], true);
-                entry.GetType().GetProperty("Category").SetValue(entry, 1); // Contract
-                entry.GetType().GetProperty("Name").SetValue(entry, contract.GetCustomAttribute<System.ServiceModel.ServiceContractAttribute>().ConfigurationName);
-                entry.GetType().GetProperty("Type").SetValue(entry, contract);
-                known.Add(entry);
-            }
+            MonoWcf.KnowContracts(typeof(Web.Zalnolio.Estimator.EstimatorApiPortType), typeof(Web.Zalnolio.EstimatorTest.EstimatorApiPortType));
             // Mono's WCF loads its configuration lazily and not thread-safely: the program asks for
             // its estimates in parallel, so each client's configuration is loaded here first.
             new Web.Zalnolio.Estimator.EstimatorApiPortTypeClient("EstimatorApiPort").Abort();

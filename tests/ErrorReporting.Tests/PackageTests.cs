@@ -92,6 +92,17 @@ namespace ErrorReporting.Tests
         }
 
         [Fact]
+        public void Settings_AppliedAreReadBack_KeyFromTheLicenceFilesWins()
+        {
+            Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Software\Alvanor").Dispose(); // the installer's key
+            new SettingsViewModel { UserEmailAddress = "me@example.org", KeySerialNumber = "XYZ" }.ApplySettingsToRegistry();
+
+            var again = new SettingsViewModel();
+            Assert.Equal("me@example.org", again.UserEmailAddress);
+            Assert.Equal("ABC123", again.KeySerialNumber);
+        }
+
+        [Fact]
         public void Package_UniqueNamesAndFileListRewrite()
         {
             var list = CollectorHome.Design("list.txt");

@@ -122,6 +122,7 @@ namespace ErrorReporting.ViewModels
 			}
 
 			GetOpticStudioVersion();
+			InitializeSettingsFromRegistry();
 
 			try
 			{
