@@ -21,10 +21,15 @@ namespace CostEstimateAssist.Tests
         static EstimateTests()
         {
             MonoWcf.KnowContracts(typeof(Web.Zalnolio.Estimator.EstimatorApiPortType), typeof(Web.Zalnolio.EstimatorTest.EstimatorApiPortType));
-            // Mono's WCF loads its configuration lazily and not thread-safely: the program asks for
-            // its estimates in parallel, so each client's configuration is loaded here first.
-            new Web.Zalnolio.Estimator.EstimatorApiPortTypeClient("EstimatorApiPort").Abort();
-            new Web.Zalnolio.EstimatorTest.EstimatorApiPortTypeClient("EstimatorApiPort2").Abort();
+            // Mono's WCF sets itself up lazily and not thread-safely (configuration, channels,
+            // serializers): the program asks for its estimates in parallel, so each client calls once here first.
+            using (new Estimators.ZalnolioEstimator("http://127.0.0.1:18731/"))
+            {
+                var header = new Web.Zalnolio.Estimator.AuthHeader { username = "user", password = "s3cret" };
+                new Web.Zalnolio.Estimator.EstimatorApiPortTypeClient("EstimatorApiPort").GetEstimate(ref header, "<singlet/>", 1);
+                var testHeader = new Web.Zalnolio.EstimatorTest.AuthHeader { username = "user", password = "s3cret" };
+                new Web.Zalnolio.EstimatorTest.EstimatorApiPortTypeClient("EstimatorApiPort2").GetEstimate(ref testHeader, "<singlet/>", 1);
+            }
         }
 
         public void Dispose()
