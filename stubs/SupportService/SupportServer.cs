@@ -70,7 +70,7 @@ namespace SupportService
                     Transfer(Value(call, "transferId"));
                     string file = Path.Combine(_folder, Path.GetFileName(Value(call, "file")));
                     long offset = long.Parse(Value(call, "offset"));
-                    if (offset != (offset == 0 || !File.Exists(file) ? 0 : new FileInfo(file).Length))
+                    if (offset != 0 && (!File.Exists(file) || new FileInfo(file).Length != offset))
                         throw new InvalidOperationException("The chunk does not start where the file ends.");
                     byte[] chunk = Convert.FromBase64String(Value(call, "chunk"));
                     using (var stream = new FileStream(file, offset == 0 ? FileMode.Create : FileMode.Append))
