@@ -28,6 +28,13 @@ namespace CostEstimateAssist.Helpers
 		/// <param name="busy">Indicates that the system is busy and will return the wait cursor.</param>
 		static void Show(bool busy)
         {
+            Dispatcher dispatcher = Application.Current.Dispatcher;
+            if (!dispatcher.CheckAccess())
+            {
+                dispatcher.BeginInvoke(new Action(() => Show(busy)));
+                return;
+            }
+
             // Repeated Show calls while busy create no extra timers.
             if (busy != IsBusy)
             {
