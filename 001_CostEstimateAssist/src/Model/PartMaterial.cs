@@ -489,7 +489,7 @@ namespace CostEstimateAssist.Model
             {
                 if (_materialData != null && _materialData.bubbles != null)
                 {
-                    return (int)_materialData.bubbles.A;
+                    return _materialData.bubbles.A;
                 }
 
                 return 0;
