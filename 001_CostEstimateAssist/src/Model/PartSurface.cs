@@ -315,6 +315,11 @@ namespace CostEstimateAssist.Model
             {
                 if (_surfaceData != null)
                 {
+                    if (_surfaceData.thickness == null)
+                    {
+                        _surfaceData.thickness = new value_with_plusminus_tolerance();
+                    }
+
                     _surfaceData.thickness = SingletBuilder.createThicknessFields(
                         value,
                         _surfaceData.thickness.tol_plus,
@@ -415,6 +420,11 @@ namespace CostEstimateAssist.Model
             {
                 if (_surfaceData != null)
                 {
+                    if (_surfaceData.wedge == null)
+                    {
+                        _surfaceData.wedge = new value_with_plusminus_tolerance();
+                    }
+
                     _surfaceData.wedge = SingletBuilder.createValueWithPlusMinusTolerance(
                         value,
                         _surfaceData.wedge.tol_plus,
