@@ -234,6 +234,8 @@ namespace CostEstimateAssist.ViewModel
         void doEstimateQueries(SessionData data, List<Tuple<ProviderSelection, Part>> costDataItems)
         {
             int numEstimates = data.Estimates.Count;
+            List<CostEstimate> estimates = data.Estimates.ToList();
+            ObservableCollection<CostEstimate> displayedEstimates = CostEstimates;
             // Must be read here on the UI thread; inside the task it would return the pool
             // thread's own dispatcher.
             Dispatcher UIdispatcher = Dispatcher.CurrentDispatcher;
@@ -246,12 +248,13 @@ namespace CostEstimateAssist.ViewModel
                 {
                     int outIdx = Interlocked.Increment(ref estIdx);
 
-                    CostEstimate estimate = data.Estimates[iEst];
+                    CostEstimate estimate = estimates[iEst];
 
                     // Update initial CostEstimate item to show messages on UI
                     UIdispatcher.Invoke(() =>
                     {
-                        UpdateItem(outIdx, estimate, estimate.Message, 0);
+                        if (CostEstimates == displayedEstimates)
+                            UpdateItem(outIdx, estimate, estimate.Message, 0);
                     });
 
                     // Get queried data
@@ -296,7 +299,8 @@ namespace CostEstimateAssist.ViewModel
                                 // Invoke blocks until the UI thread has run this, so the captured
                                 // outIdx and estimate are read before the next iteration reassigns
                                 // them.
-                                UpdateItem(outIdx, estimate, message, cost);
+                                if (CostEstimates == displayedEstimates)
+                                    UpdateItem(outIdx, estimate, message, cost);
                             });
 
                             first = false;
@@ -309,7 +313,8 @@ namespace CostEstimateAssist.ViewModel
                          {
                              // An error partway through the results overwrites the last row
                              // written with the error text; NaN marks the cost as missing.
-                             UpdateItem(outIdx, estimate, e.Message, double.NaN);
+                             if (CostEstimates == displayedEstimates)
+                                 UpdateItem(outIdx, estimate, e.Message, double.NaN);
                          });
                     }
                 });
@@ -636,7 +641,7 @@ namespace CostEstimateAssist.ViewModel
                         // matching quantity wins.
                         if (uint.Parse(quantityElement.Value) == quantity)
                         {
-                            estimate = double.Parse(unitCost.Value);
+                            estimate = double.Parse(unitCost.Value, CultureInfo.InvariantCulture);
                             break;
                         }
                     }
@@ -700,7 +705,7 @@ namespace CostEstimateAssist.ViewModel
 
                         if (uint.Parse(quantityElement.Value) == quantity)
                         {
-                            estimate = double.Parse(unitCost.Value);
+                            estimate = double.Parse(unitCost.Value, CultureInfo.InvariantCulture);
                             break;
                         }
                     }
