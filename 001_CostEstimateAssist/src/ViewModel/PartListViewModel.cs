@@ -298,12 +298,20 @@ namespace CostEstimateAssist.ViewModel
             bool? result = aFileDlg.ShowDialog();
             if (result == true)
             {
-                var entry = Alvanor.Iso10110.Iso10110XMLReader.ReadXML(aFileDlg.FileName);
-                var newPart = new Model.Part();
-                newPart.AlvanorSinglet = entry;
-                newPart.FileName = aFileDlg.FileName;
+                try
+                {
+                    var entry = Alvanor.Iso10110.Iso10110XMLReader.ReadXML(aFileDlg.FileName);
+                    var newPart = new Model.Part();
+                    newPart.AlvanorSinglet = entry;
+                    newPart.FileName = aFileDlg.FileName;
 
-                AddPart(newPart);
+                    AddPart(newPart);
+                }
+                catch (Exception exp)
+                {
+                    StatusMessage = "Import Failed: " + exp.Message;
+                    IsStatusVisible = true;
+                }
             }
         }
 
@@ -393,7 +401,10 @@ namespace CostEstimateAssist.ViewModel
                 StatusMessage = "Alvanor connection failed... " + exp.Message;
                 IsStatusVisible = true;
             }
-            PropertyChanged += PartListViewModel_LensNumberPropertyChanged;
+            finally
+            {
+                PropertyChanged += PartListViewModel_LensNumberPropertyChanged;
+            }
         }
 
         /// <summary>
