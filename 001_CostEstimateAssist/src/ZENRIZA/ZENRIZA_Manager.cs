@@ -416,7 +416,7 @@ namespace CostEstimateAssist.ZENRIZA
 		{
 			try
 			{
-				IPHostEntry hostEntry = Dns.GetHostEntry("http://www.vendor.example/");
+				IPHostEntry hostEntry = Dns.GetHostEntry("www.vendor.example");
 				if (hostEntry == null)
 					return false;
 
