@@ -55,7 +55,7 @@ namespace ErrorReporting.Commands
                 // Each line ends with %0D%0A, a URL-encoded CR LF, because the text becomes the
                 // mailto body. For example, lines "a" and "b" give "a%0D%0Ab%0D%0A".
                 File.ReadAllLines(uc.UserComments.Path).ToList()
-                    .ForEach(x => { sb.Append(x + @"%0D%0A"); });
+                    .ForEach(x => { sb.Append(Uri.EscapeDataString(x) + @"%0D%0A"); });
                 // An empty comments file keeps the default prompt as the body.
                 if (sb.Length > 0)
                     body = sb.ToString();
