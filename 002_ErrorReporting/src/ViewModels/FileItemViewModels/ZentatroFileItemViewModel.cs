@@ -51,7 +51,7 @@ namespace ErrorReporting.ViewModels.FileItemViewModels
         // The exception is logged and not rethrown, so construction still succeeds with no
         // children.
         Console.WriteLine(
-          $"The file{Environment.NewLine}{file}{Environment.NewLine}encountered an error with one of its references.{Environment.NewLine}{fnfe.InnerException.Message}");
+          $"The file{Environment.NewLine}{file}{Environment.NewLine}encountered an error with one of its references.{Environment.NewLine}{(fnfe.InnerException ?? fnfe).Message}");
       }
     }
 
@@ -76,7 +76,7 @@ namespace ErrorReporting.ViewModels.FileItemViewModels
       catch (FileNotFoundException fnfe)
       {
         Console.WriteLine(
-          $"The file{Environment.NewLine}{dependency.Path}{Environment.NewLine}encountered an error with one of its references.{Environment.NewLine}{fnfe.InnerException.Message}");
+          $"The file{Environment.NewLine}{dependency.Path}{Environment.NewLine}encountered an error with one of its references.{Environment.NewLine}{(fnfe.InnerException ?? fnfe).Message}");
       }
     }
 
