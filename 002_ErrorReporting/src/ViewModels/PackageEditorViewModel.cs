@@ -261,7 +261,7 @@ namespace ErrorReporting.ViewModels
                 {
                     foreach (var fileItm in package.Items)
                     {
-                        if (fileItm.IsIncluded && archive.GetEntry(fileItm.Name) == null)
+                        if (fileItm.IsIncluded)
                         {
                             if (!File.Exists(diagDir + "\\" + fileItm.Name))
                             {
@@ -269,6 +269,7 @@ namespace ErrorReporting.ViewModels
                             }
                             else
                             {
+                                archive.GetEntry(fileItm.Name)?.Delete();
                                 archive.CreateEntryFromFile(diagDir + "\\" + fileItm.Name, fileItm.Name);
                                 savedFileCount++;
                             }
