@@ -203,9 +203,9 @@ namespace ErrorReporting.ViewModels
       {
         if (UserComments != null)
         {
-          // Single throws unless exactly one package item has this name, so the comments item must
+          // SingleOrDefault throws if more than one package item has this name, so the comments item must
           // appear in the package at most once.
-          if (_Parent.PackageViewModel.Package.Items.Contains(_Parent.PackageViewModel.Package.Items.Where(e => e.Name == UserComments.Name).Single()))
+          if (_Parent.PackageViewModel.Package.Items.Contains(_Parent.PackageViewModel.Package.Items.Where(e => e.Name == UserComments.Name).SingleOrDefault()))
           {
             _Parent.PackageViewModel.Package.Items.Remove(_Parent.PackageViewModel.Package.Items.Where(e => e.Name == UserComments.Name).Single());
           }
