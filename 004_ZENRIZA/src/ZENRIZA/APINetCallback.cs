@@ -284,6 +284,7 @@ namespace ZENRIZA
             // cast, and the Copy call then throws.
             result.Settings = sData.Copy(this);
             result.TheApp = theApp;
+            result.Children = new ConcurrentDictionary<IZAPI_BaseObject, bool>();
 
             return result;
         }
