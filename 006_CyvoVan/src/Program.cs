@@ -1183,7 +1183,7 @@ namespace CyvoVan
                             continue;
                         }
 
-                        var getLeftSurfaceType = SurfaceListDict[EachSurface]["LeftSurface"].ElementAt(1);
+                        var getLeftSurfaceType = SurfaceListDict[EachSurface][RightNLeftSurfaces].ElementAt(1);
                         if (getLeftSurfaceType.Value.Equals("EvenAspheric") || getLeftSurfaceType.Value.Equals("ExtendedAsphere") || getLeftSurfaceType.Value.Equals("ExtendedOddAsphere"))
                         {
                             AsphericSurfaceTilt(SurfaceListDict, RightNLeftSurfaces, EachSurface, decenterList, ErrorList);
