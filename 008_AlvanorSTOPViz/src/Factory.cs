@@ -177,8 +177,8 @@ namespace Alvanor.STOPViz
                 Id = id,
                 Width = dimensions[0],
                 Height = dimensions[1],
-                DensityH = density[0],
-                DensityW = density[1],
+                DensityW = density[0],
+                DensityH = density[1],
                 ColorMap = colorMap,
                 Colors = colors,
             };
