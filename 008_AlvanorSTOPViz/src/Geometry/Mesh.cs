@@ -91,7 +91,7 @@ internal sealed class Mesh : GeometryTraits, IMesh
     public void UpdateColors()
     {
         if(VertexColors != null && VertexColors.Any())
-            MSet_Vertex_Colors_By_FIndex(mesh, "faces", 0, 1, new float[] { VertexColors[0] });
+            MSet_Vertex_Colors_By_FIndex(mesh, "faces", 0, VertexColors.Length, VertexColors.Select(item => (float)item).ToArray());
     }
    
     private void InitLines()
@@ -102,6 +102,7 @@ internal sealed class Mesh : GeometryTraits, IMesh
 
         var lineCount = 0;
         var index = 0;
+        Open_Segment_By_Key(RootSegment);
         while(index < LineList.Length)
         {
             lineCount = LineList[index];
@@ -116,6 +117,7 @@ internal sealed class Mesh : GeometryTraits, IMesh
 
             index += lineCount + 1;
         }
+        Close_Segment();
     }
 
     protected override void Release()
