@@ -222,6 +222,10 @@ namespace Alvanor.STOPViz.Geometry
         /// </summary>
         public void UpdateColors()
         {
+            // Before Init there is no root segment; CreatePlane writes the colour during Init.
+            if (planeKey == -1)
+                return;
+
             HCS.Open_Segment_By_Key(RootSegment);
             HCS.Set_Color("faces = (" + FaceColor.ToHOOPSString() + ")");
             HCS.Close_Segment();
