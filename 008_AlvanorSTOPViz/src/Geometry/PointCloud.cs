@@ -141,11 +141,11 @@ namespace Alvanor.STOPViz.Geometry
 			switch (ScalingFactor)
 			{
 				case PointScalingFactor.Large:
-					return string.Format("{0} wsu", Size);
+					return string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0} wsu", Size);
 				case PointScalingFactor.Medium:
-					return string.Format("{0} wsu", Size * 0.75);
+					return string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0} wsu", Size * 0.75);
 				case PointScalingFactor.Small:
-					return string.Format("{0} wsu", Size * 0.5);
+					return string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0} wsu", Size * 0.5);
 				case PointScalingFactor.Pixel1x1:
 					return "1 pixels";
 				case PointScalingFactor.Pixel2x2:
