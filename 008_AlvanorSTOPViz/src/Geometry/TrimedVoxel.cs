@@ -139,7 +139,7 @@ namespace Alvanor.STOPViz.Geometry
 		{
 			UpdateExternalShellColors();
 
-			if (Colors != null)
+			if (Colors != null && RootSegment != -1)
 			{
 				// Images are named by plane, so old ones are removed before new ones with the same
 				// names are inserted. Existing shells pick them up by name.
