@@ -163,7 +163,7 @@ sealed class Voxel : GeometryTraits, IVoxel
     /// </summary>
     public void UpdateColors()
     {
-        if(Colors == null)
+        if(Colors == null || RootSegment == -1)
             return;
 
         foreach(var xPlane in xPlanes)
