@@ -51,6 +51,7 @@ namespace Alvanor.STOPViz.Hoops
         {
             // The camera snapshot must be taken before the view is disposed. Listeners receive it
             // with a null sender once View is already null.
+            if (View == null) return;
             var oldView = Camera.ShowCamera(View);
             ((HEventListener)View).Dispose();
             View = null;
