@@ -24,6 +24,7 @@ namespace Alvanor.STOPViz.Hoops
 		/// Every entry holds a slot, including ones never called. Deleting an unused entry breaks
 		/// every call below it.
 		/// </summary>
+		[PreserveSig]
 		UInt32 GetAvailableTextureMem();
 		int EvictManagedResources();
 		/// <summary>
@@ -39,21 +40,26 @@ namespace Alvanor.STOPViz.Hoops
 		int GetDisplayMode(UInt32 iSwapChain, IntPtr pMode);
 		int GetCreationParameters(IntPtr pParameters);
 		int SetCursorProperties(UInt32 XHotSpot, UInt32 YHotSpot, IntPtr pCursorBitmap);
+		[PreserveSig]
 		void SetCursorPosition(Int32 X, Int32 Y, UInt32 Flags);
 		/// <summary>
 		/// BOOL arguments use Int32. A managed bool on a COM interface would marshal as a two-byte
 		/// VARIANT_BOOL instead.
 		/// </summary>
+		[PreserveSig]
 		int ShowCursor(Int32 bShow);
 		int CreateAdditionalSwapChain(IntPtr pPresentationParameters, out IntPtr pSwapChain);
 		int GetSwapChain(UInt32 iSwapChain, out IntPtr pSwapChain);
+		[PreserveSig]
 		UInt32 GetNumberOfSwapChains();
 		int Reset(IntPtr pPresentationParameters);
 		int Present(IntPtr pSourceRect, IntPtr pDestRect, IntPtr hDestWindowOverride, IntPtr pDirtyRegion);
 		int GetBackBuffer(UInt32 iSwapChain, UInt32 iBackBuffer, UInt32 Type, out IntPtr ppBackBuffer);
 		int GetRasterStatus(UInt32 iSwapChain, IntPtr pRasterStatus);
 		int SetDialogBoxMode(Int32 bEnableDialogs);
+		[PreserveSig]
 		void SetGammaRamp(UInt32 iSwapChain, UInt32 Flags, IntPtr pRamp);
+		[PreserveSig]
 		void GetGammaRamp(UInt32 iSwapChain, IntPtr pRamp);
 		int CreateTexture(UInt32 Width, UInt32 Height, UInt32 Levels, UInt32 Usage, UInt32 Format, UInt32 Pool, out IntPtr ppTexture, IntPtr pSharedHandle);
 		int CreateVolumeTexture(UInt32 Width, UInt32 Height, UInt32 Depth, UInt32 Levels, UInt32 Usage, UInt32 Format, UInt32 Pool, out IntPtr ppVolumeTexture, IntPtr pSharedHandle);
@@ -110,8 +116,10 @@ namespace Alvanor.STOPViz.Hoops
 		int SetScissorRect(IntPtr pRect);
 		int GetScissorRect(IntPtr pRect);
 		int SetSoftwareVertexProcessing(Int32 bSoftware);
+		[PreserveSig]
 		int GetSoftwareVertexProcessing();
 		int SetNPatchMode(float nSegments);
+		[PreserveSig]
 		float GetNPatchMode();
 		int DrawPrimitive(UInt32 PrimitiveType, UInt32 StartVertex, UInt32 PrimitiveCount);
 		int DrawIndexedPrimitive(UInt32 y, Int32 BaseVertexIndex, UInt32 MinVertexIndex, UInt32 NumVertices, UInt32 startIndex, UInt32 primCount);
@@ -162,7 +170,7 @@ namespace Alvanor.STOPViz.Hoops
 		int GetGPUThreadPriority(IntPtr pPriority);
 		int SetGPUThreadPriority(Int32 Priority);
 		int WaitForVBlank(UInt32 iSwapChain);
-		int CheckResourceResidency(out IntPtr pResourceArray, Int32 NumResources);
+		int CheckResourceResidency(IntPtr pResourceArray, Int32 NumResources);
 		int SetMaximumFrameLatency(UInt32 MaxLatency);
 		int GetMaximumFrameLatency(IntPtr pMaxLatency);
 		int CheckDeviceState(IntPtr hDestinationWindow);

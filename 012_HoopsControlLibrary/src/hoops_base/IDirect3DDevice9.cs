@@ -35,15 +35,15 @@ namespace hoops_base
 		int GetDisplayMode(uint iSwapChain, IntPtr pMode);
 		int GetCreationParameters(IntPtr pParameters);
 		int SetCursorProperties(uint XHotSpot, uint YHotSpot, IntPtr pCursorBitmap);
-		void SetCursorPosition(int X, int Y, uint Flags);
+		[PreserveSig] void SetCursorPosition(int X, int Y, uint Flags);
 		/// <summary>
 		/// Parameters typed int stand for Win32 BOOL: four bytes like the native type, zero for
 		/// false and any other value for true.
 		/// </summary>
-		int ShowCursor(int bShow);
+		[PreserveSig] int ShowCursor(int bShow);
 		int CreateAdditionalSwapChain(IntPtr pPresentationParameters, out IntPtr pSwapChain);
 		int GetSwapChain(uint iSwapChain, out IntPtr pSwapChain);
-		uint GetNumberOfSwapChains();
+		[PreserveSig] uint GetNumberOfSwapChains();
 		int Reset(IntPtr pPresentationParameters);
 		/// <summary>
 		/// IntPtr.Zero for both rectangles and the region presents the whole back buffer;
@@ -53,8 +53,8 @@ namespace hoops_base
 		int GetBackBuffer(uint iSwapChain, uint iBackBuffer, uint Type, out IntPtr ppBackBuffer);
 		int GetRasterStatus(uint iSwapChain, IntPtr pRasterStatus);
 		int SetDialogBoxMode(int bEnableDialogs);
-		void SetGammaRamp(uint iSwapChain, uint Flags, IntPtr pRamp);
-		void GetGammaRamp(uint iSwapChain, IntPtr pRamp);
+		[PreserveSig] void SetGammaRamp(uint iSwapChain, uint Flags, IntPtr pRamp);
+		[PreserveSig] void GetGammaRamp(uint iSwapChain, IntPtr pRamp);
 		/// <summary>
 		/// Native enum parameters are passed as uint; the trailing comment names the native type,
 		/// and the caller supplies its numeric value. Pass IntPtr.Zero for pSharedHandle when the
@@ -154,7 +154,7 @@ namespace hoops_base
 		int SetScissorRect(IntPtr pRect); // CONST RECT*
 		int GetScissorRect(IntPtr pRect); // RECT
 		int SetSoftwareVertexProcessing(int bSoftware);
-		int GetSoftwareVertexProcessing();
+		[PreserveSig] int GetSoftwareVertexProcessing();
 		int SetNPatchMode(float nSegments);
 		float GetNPatchMode();
 		int DrawPrimitive(uint PrimitiveType, uint StartVertex, uint PrimitiveCount); // D3DPRIMITIVETYPE
