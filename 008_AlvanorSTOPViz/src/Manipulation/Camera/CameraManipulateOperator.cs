@@ -37,7 +37,7 @@ namespace Alvanor.STOPViz.Manipulation.Camera
 				// are bound, so no action points at a disposed operator.
 				ReleaseActiveOperators();
 
-				foreach (var operation in buttonPresets)
+				foreach (var operation in buttonPresets ?? new Operator[0])
 					InitButtonEvent(operation.OperatorType, operation.Button);
 
 				// Reapplies the light setting to the newly bound operators.
