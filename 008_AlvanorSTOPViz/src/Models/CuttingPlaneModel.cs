@@ -107,6 +107,7 @@ namespace Alvanor.STOPViz.Models
             matrix = new Matrix3D();
             HCS.Set_Modelling_Matrix(matrix.ToArray());
             HCS.Close_Segment();
+            Transformation = matrix;
 
             foreach (ICuttingPlane plane in Items)
             {
