@@ -52,7 +52,9 @@ namespace Alvanor.Iso10110
 
                 // This writer holds the file handle. WriteXMLToTextWriter closes it, which also
                 // flushes the output.
-                XmlWriter xmlWriter = XmlWriter.Create(filename, xmlWriterSettings);
+                FileStream fileStream = new FileStream(filename, append ? FileMode.Append : FileMode.Create, FileAccess.Write, FileShare.Read);
+                xmlWriterSettings.CloseOutput = true;
+                XmlWriter xmlWriter = XmlWriter.Create(fileStream, xmlWriterSettings);
 
                 WriteXMLToTextWriter(singletInfo, xmlWriter);
             }
