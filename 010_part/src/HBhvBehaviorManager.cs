@@ -217,7 +217,7 @@ public class HBhvBehaviorManager : HTClient {
   /// Static callback with no instance pointer. Any context must travel through m_pExtraData.
   /// </summary>
   public static IntPtr XMLCallback(SWIGTYPE_p_HUtilityXMLTag xt, bool open, IntPtr m_pExtraData) {
-    IntPtr ret = new IntPtr((int)HCSMVOPINVOKE.HBhvBehaviorManager_XMLCallback(SWIGTYPE_p_HUtilityXMLTag.getCPtr(xt), open, m_pExtraData));
+    IntPtr ret = new IntPtr((long)HCSMVOPINVOKE.HBhvBehaviorManager_XMLCallback(SWIGTYPE_p_HUtilityXMLTag.getCPtr(xt), open, m_pExtraData));
     return ret;
   }
 
