@@ -162,7 +162,7 @@ public class HInputHandlerOptions : IDisposable {
       HCSMVOPINVOKE.HInputHandlerOptions_m_pExtendedData_set(swigCPtr, value);
     } 
     get {
-      return new IntPtr((int)HCSMVOPINVOKE.HInputHandlerOptions_m_pExtendedData_get(swigCPtr));
+      return new IntPtr((long)HCSMVOPINVOKE.HInputHandlerOptions_m_pExtendedData_get(swigCPtr));
     } 
   }
 
@@ -229,7 +229,7 @@ public class HInputHandlerOptions : IDisposable {
       HCSMVOPINVOKE.HInputHandlerOptions_m_pPRCAsmModelFile_set(swigCPtr, value);
     } 
     get {
-      return new IntPtr((int)HCSMVOPINVOKE.HInputHandlerOptions_m_pPRCAsmModelFile_get(swigCPtr));
+      return new IntPtr((long)HCSMVOPINVOKE.HInputHandlerOptions_m_pPRCAsmModelFile_get(swigCPtr));
     } 
   }
 
@@ -487,7 +487,7 @@ public class HInputHandlerOptions : IDisposable {
       HCSMVOPINVOKE.HInputHandlerOptions_m_pOOCNodeDeltas_set(swigCPtr, value);
     } 
     get {
-      return new IntPtr((int)HCSMVOPINVOKE.HInputHandlerOptions_m_pOOCNodeDeltas_get(swigCPtr));
+      return new IntPtr((long)HCSMVOPINVOKE.HInputHandlerOptions_m_pOOCNodeDeltas_get(swigCPtr));
     } 
   }
 
