@@ -519,13 +519,13 @@ public class HOutputHandlerOptions : IDisposable {
       HCSMVOPINVOKE.HOutputHandlerOptions_m_pExtendedData_set(swigCPtr, (IntPtr)value);
     } 
     get {
-      IntPtr ret = new IntPtr((int) HCSMVOPINVOKE.HOutputHandlerOptions_m_pExtendedData_get(swigCPtr));
+      IntPtr ret = new IntPtr((long) HCSMVOPINVOKE.HOutputHandlerOptions_m_pExtendedData_get(swigCPtr));
       return ret;
     }
   }
 
   public IntPtr ExtendedData() {
-    IntPtr ret = new IntPtr((int) HCSMVOPINVOKE.HOutputHandlerOptions_ExtendedData__SWIG_0(swigCPtr));
+    IntPtr ret = new IntPtr((long) HCSMVOPINVOKE.HOutputHandlerOptions_ExtendedData__SWIG_0(swigCPtr));
     return ret;
   }
 
@@ -806,7 +806,7 @@ public class HOutputHandlerOptions : IDisposable {
       HCSMVOPINVOKE.HOutputHandlerOptions_m_pPRCAsmModelFile_set(swigCPtr, (IntPtr)value);
     } 
     get {
-      IntPtr ret = new IntPtr((int) HCSMVOPINVOKE.HOutputHandlerOptions_m_pPRCAsmModelFile_get(swigCPtr));
+      IntPtr ret = new IntPtr((long) HCSMVOPINVOKE.HOutputHandlerOptions_m_pPRCAsmModelFile_get(swigCPtr));
       return ret;
     }
   }
