@@ -1065,7 +1065,10 @@ namespace HoopsControlLibrary
                         }
                         break;
                 }
-                return 0;
+            }
+            else
+            {
+                return m_pHOpMoveHandle.OnLButtonDownAndMove( hevent );
             }
 
             if( IsFixedView )
@@ -1385,9 +1388,14 @@ namespace HoopsControlLibrary
                         }
                         else
                         {
-                            if( _rbWasCtrlPressed )
+                            if( _rbWasCtrlPressed && _rbWasShftPressed )
                             {
-                                m_pHOpPan.OnLButtonUp( hevent );
+                                EndRotation( hevent );
+                                m_pHOpCameraOrbit.OnLButtonUp( hevent );
+                            }
+                            else if( _rbWasCtrlPressed )
+                            {
+                                m_pHOpRoll.OnLButtonUp( hevent );
                             }
                             else if( _rbWasShftPressed )
                             {
@@ -1395,8 +1403,7 @@ namespace HoopsControlLibrary
                             }
                             else
                             {
-                                EndRotation( hevent );
-                                m_pHOpCameraOrbit.OnLButtonUp( hevent );
+                                m_pHOpPan.OnLButtonUp( hevent );
                             }
                         }
 
