@@ -35,8 +35,8 @@ namespace HoopsControlLibrary
         {
             float[] pM, pR, pN;
             HOOPSUtils.ReadCPData(planeKey, out pM, out pR, out pN);
-            float[] temp = HOOPSUtils.Add(p, pR);
-            float d = -HOOPSUtils.Dot(pN, temp);
+            float[] temp = HOOPSUtils.Subtract(p, pR);
+            float d = HOOPSUtils.Dot(pN, temp);
             return (HOOPSUtils.Subtract(p, HOOPSUtils.Scale(pN, d)));
         }
         protected void GetCPData(out float[] pM, out float[] pR, out float[] pN)
@@ -192,11 +192,13 @@ namespace HoopsControlLibrary
             HCS.Flush_Geometry(".");
             HCS.Close_Segment();
 
-            SetNewPoint(hevent.GetMouseWindowPos());
+            float[] p = GetAnnotationPoint(hevent);
+            SetNewPoint(new HPoint(p[0], p[1], p[2]));
 
             if (AllowSinglePoint ||
                 ((GetNewPoint().x != GetFirstPoint().x) ||
-                (GetNewPoint().y != GetFirstPoint().y)))
+                (GetNewPoint().y != GetFirstPoint().y) ||
+                (GetNewPoint().z != GetFirstPoint().z)))
             {
                 m_pView.GetConstantFrameRateObject().SetDisableIncreaseTemp(false);
                 m_pView.Update();
