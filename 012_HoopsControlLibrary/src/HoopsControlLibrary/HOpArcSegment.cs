@@ -164,7 +164,8 @@ namespace HoopsControlLibrary
                         _tempGeomKey = 0;
                     }
 
-                    ArcCreated(start.X, start.Y, m_end.X, m_end.Y, m_realCenter.X, m_realCenter.Y, cancelArgs);
+                    if (ArcCreated != null)
+                        ArcCreated(start.X, start.Y, m_end.X, m_end.Y, m_realCenter.X, m_realCenter.Y, cancelArgs);
                     break;
             }
 
