@@ -109,7 +109,9 @@ namespace HoopsControlLibrary
                     m_hOpConstructNurbs.OnLButtonDblClk(hevent);
                     m_hOpConstructNurbs.OnLButtonDown(hevent);
 
-                    CurveCreated(start, m_startTan, m_endTan, m_end, cancelArgs);
+                    CreateCurveEventHandler handler = CurveCreated;
+                    if (handler != null)
+                        handler(start, m_startTan, m_endTan, m_end, cancelArgs);
 
                     break;
             }
