@@ -1744,6 +1744,7 @@ namespace ShadedModel
                     // 0 is returned, so the face is not registered.
                     if (!(data.GetImageData(cfg, id.Surface, id.Object, out numX, out numY, out dataCoordinateCharacs) && pCount >= 3))
                     {
+                        HCS.Close_Segment();
                         return key;
                     }
 
@@ -2800,6 +2801,7 @@ namespace ShadedModel
                 return;
             }
 
+            int openCount = 0;
             try
             {
                 var alvanorModel = Model as HAlvanorBaseModel;
@@ -2809,6 +2811,7 @@ namespace ShadedModel
                 }
 
                 HCS.Open_Segment_By_Key(alvanorModel.AlvanorAnnotationsSegment);
+                openCount++;
                 // Only subsegments are flushed, which removes the previous annotations. The
                 // foreground color set next sits on the annotations segment itself, so every
                 // annotation inherits it.
@@ -2834,6 +2837,7 @@ namespace ShadedModel
                         // weight stay local. Cutting planes are off so annotations are not
                         // clipped.
                         var key = HCS.Open_Segment(string.Empty);
+                        openCount++;
                         HCS.Set_Visibility("cutting planes=off");
 
                         // Every non-empty line is kept, including unknown commands and lines that
@@ -3003,10 +3007,12 @@ namespace ShadedModel
                                         // The screen x and y directions in world space are found
                                         // by mapping the window origin and the two unit axes.
                                         HCS.Open_Segment_By_Key(view.GetSceneKey());
+                                        openCount++;
                                         HCS.Compute_Coordinates(".", "local window", new float[] { 0, 0, 0 }, "world", v);
                                         HCS.Compute_Coordinates(".", "local window", new float[] { 0, 1, 0 }, "world", normalW);
                                         HCS.Compute_Coordinates(".", "local window", new float[] { 1, 0, 0 }, "world", normalU);
                                         HCS.Close_Segment();
+                                        openCount--;
 
                                         float[] xDir = HOOPSUtils.Normalize(HOOPSUtils.Subtract(normalU, v));
                                         float[] yDir = HOOPSUtils.Normalize(HOOPSUtils.Subtract(normalW, v));
@@ -3112,11 +3118,13 @@ namespace ShadedModel
 
                                     {
                                         var textKey = (HCS.Open_Segment(string.Empty));
+                                        openCount++;
                                         if (textSize != 1)
                                         {
                                             HCS.Set_Text_Font(FormatString("transforms=on,size={0} oru", textSize*0.5));
                                         }
                                         HCS.Close_Segment();
+                                        openCount--;
 
                                         string unitMagnitude = "MM";
                                         double viewScale = 1;
@@ -3142,10 +3150,12 @@ namespace ShadedModel
                                         float offsetY = height2;
 
                                         HCS.Open_Segment_By_Key(textKey);
+                                        openCount++;
                                         HCS.Insert_Text(0, offsetY, 0, annot);
                                         HOOPSUtils.SetSegmentRotationUR(textKey, sideDir, delT);
                                         HCS.Translate_Object(c[0], c[1], c[2]);
                                         HCS.Close_Segment();
+                                        openCount--;
                                         // Sets the line weight on this annotation's own segment,
                                         // so MEASURE3D lines follow LineThickness.
                                         HCS.Set_Variable_Line_Weight(FormatString("{0} points", LineThickness));
@@ -3215,11 +3225,13 @@ namespace ShadedModel
 
                                 {
                                     HCS_KEY textSegKey = HCS.Open_Segment(string.Empty);
+                                    openCount++;
                                     if (size != 1)
                                     {
                                         HCS.Set_Text_Font(FormatString("transforms=on,size={0} oru", size*0.5));
                                     }
                                     HCS.Close_Segment();
+                                    openCount--;
                                     HCS.Compute_Text_Extent_By_Path(3, HCS_KEY.GetKeyPath(new HCS_KEY[] { textSegKey, alvanorModel.AlvanorAnnotationsSegment, (HCS_KEY)view.GetSceneKey() }), text, out float width2, out float height2);
                                     // The text is shifted from the insertion point by half its
                                     // width along x and half its height down.
@@ -3227,15 +3239,18 @@ namespace ShadedModel
                                     float offsetY = -0.5f * height2;
 
                                     HCS.Open_Segment_By_Key(textSegKey);
+                                    openCount++;
                                     HCS.Insert_Text(offsetX, offsetY, 0, text);
                                     HOOPSUtils.SetSegmentRotationUR(textSegKey, atNormal, atOrient);
                                     HCS.Translate_Object(position[0], position[1], position[2]);
                                     HCS.Close_Segment();
+                                    openCount--;
                                 }
                                 break;
                         }
                         ++n;
                         HCS.Close_Segment();
+                        openCount--;
                     }
                     // The translated lines are written back only while the view can move.
                     if (!IsViewFixed)
@@ -3243,9 +3258,15 @@ namespace ShadedModel
                 }
 
                 HCS.Close_Segment();
+                openCount--;
             }
             catch
             {
+                while (openCount > 0)
+                {
+                    HCS.Close_Segment();
+                    openCount--;
+                }
             }
         }
 
