@@ -1014,8 +1014,9 @@ namespace ShadedModel
 
                     axOrigin = LinearDeTransform(axOrigin, mL, bL);
                     axMaximum = LinearDeTransform(xr * axMaximum, mL, bL);
+                    double ayTop = ayMinimum;
                     ayMinimum = LinearDeTransform(yb * ayMaximum, mU, bU);
-                    ayMaximum = LinearDeTransform(ayMinimum, mU, bU);
+                    ayMaximum = LinearDeTransform(ayTop, mU, bU);
 
                     TX = ComputeTransform(0.0, axOrigin, 100.0, axMaximum);
                     TY = ComputeTransform(100.0 * (1.0 - yb), ayMinimum, 100.0, ayMaximum);
