@@ -565,7 +565,7 @@ namespace ShadedModel
         {
             // Writes into whatever segment is currently open, so the caller must open one first.
             // trans goes to all three channels and runs from 0 to 1.
-            HCS.Set_Color($"faces = (transmission = (r={trans} g={trans} b={trans}))");
+            HCS.Set_Color(FormattableString.Invariant($"faces = (transmission = (r={trans} g={trans} b={trans}))"));
         }
 
         #region Mouse Functions
@@ -2894,6 +2894,7 @@ namespace ShadedModel
                 var d = a1[i] - a0[i];
                 sumSq += (d * d);
             }
+            HCS.Close_Segment();
             return Math.Sqrt(sumSq);
         }
 
