@@ -55,7 +55,7 @@ namespace ShadedModel
 				}
 				// When the stored operator was the view's current one, it is skipped here because
 				// the block above has already disposed it.
-				if(_hoperator != null && _hoperator != current)
+				if(_hoperator != null && _hoperator != current && _hoperator != value)
 				{
 					_hoperator.GetView()?.SetOperator(null);
 					_hoperator.Dispose();
