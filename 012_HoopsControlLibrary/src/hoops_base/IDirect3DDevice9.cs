@@ -15,12 +15,12 @@ namespace hoops_base
 	public interface IDirect3DDevice9
 	{
 		/// <summary>
-		/// Only this member keeps PreserveSig, so device-state codes such as a lost device come
-		/// back as the int value. The other members lack it, so a failing HRESULT from them
+		/// This member keeps PreserveSig, so device-state codes such as a lost device come
+		/// back as the int value. Most other members lack it, so a failing HRESULT from them
 		/// surfaces as a COMException instead.
 		/// </summary>
 		[PreserveSig] int TestCooperativeLevel();
-		uint GetAvailableTextureMem();
+		[PreserveSig] uint GetAvailableTextureMem();
 		int EvictManagedResources();
 		/// <summary>
 		/// Each out IntPtr is a raw COM pointer that carries a reference for the caller. Release it
@@ -156,7 +156,7 @@ namespace hoops_base
 		int SetSoftwareVertexProcessing(int bSoftware);
 		[PreserveSig] int GetSoftwareVertexProcessing();
 		int SetNPatchMode(float nSegments);
-		float GetNPatchMode();
+		[PreserveSig] float GetNPatchMode();
 		int DrawPrimitive(uint PrimitiveType, uint StartVertex, uint PrimitiveCount); // D3DPRIMITIVETYPE
 		int DrawIndexedPrimitive( // D3DPRIMITIVETYPE
 			  uint y,
@@ -277,7 +277,7 @@ namespace hoops_base
 		int GetGPUThreadPriority(IntPtr pPriority);
 		int SetGPUThreadPriority(int Priority);
 		int WaitForVBlank(uint iSwapChain);
-		int CheckResourceResidency(out IntPtr pResourceArray, // D3DRESOURCESTATS*
+		int CheckResourceResidency(IntPtr pResourceArray, // IDirect3DResource9**
 										int NumResources);
 		int SetMaximumFrameLatency(uint MaxLatency);
 		int GetMaximumFrameLatency(IntPtr pMaxLatency);
