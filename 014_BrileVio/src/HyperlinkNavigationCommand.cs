@@ -18,7 +18,7 @@ public sealed class HyperlinkNavigationCommand : ICommand {
             if(uri?.IsFile == false && !uri.IsUnc) {
                 if(StringComparer.OrdinalIgnoreCase.Equals(uri.Scheme, Uri.UriSchemeHttp) ||
                      StringComparer.OrdinalIgnoreCase.Equals(uri.Scheme, Uri.UriSchemeHttps)) {
-                    Process.Start(uri.AbsoluteUri);
+                    Process.Start(new ProcessStartInfo(uri.AbsoluteUri) { UseShellExecute = true });
                 }
             }
         }
