@@ -80,7 +80,7 @@ namespace BrileVio
         bool ICommand.CanExecute(object parameter)
         {
             if (execute != null)
-                return canExecute();
+                return canExecute == null || canExecute();
 
             // A missing canExecuteObject means the command is always executable.
             return canExecuteObject == null || canExecuteObject(parameter);
