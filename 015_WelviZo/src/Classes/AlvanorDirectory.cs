@@ -74,7 +74,7 @@ namespace WelviZo.Classes
             }
 
             // The matching entry must implement IHasConfigurationPath, or the cast throws.
-            return _ConfigurationCodes.Where(e => e.Code == pathCode).Select(e => ((IHasConfigurationPath)e).Path).First();
+            return _ConfigurationCodes?.Where(e => e != null && e.Code == pathCode).Select(e => ((IHasConfigurationPath)e).Path).First();
         }
 
         /// <summary>
