@@ -38,7 +38,7 @@ namespace WelviZo.Parsers
             if (!IsInitialized)
                 ParseAll();
 
-            if (_CoatingFiles.Contains(Path.GetFileName(filepath).ToLower()))
+            if (_CoatingFiles.Contains(Path.GetFileNameWithoutExtension(filepath).ToLower()))
             {
                 return true;
             }
