@@ -14,6 +14,7 @@ using WelviZo.Classes;
 using WelviZo.Parsers;
 using WelviZo.ZentatroCodes.NscsCodes.NscsTypeNineCodes;
 using System.IO;
+using System.Globalization;
 #nullable enable
 
 namespace WelviZo
@@ -94,7 +95,8 @@ namespace WelviZo
 		private static ZentatroCode GetNscsCode(List<object> args)
 		{
 			//args[0] denotes the nscs type.
-			var type = int.Parse(args[0].ToString());
+			if (args.Count == 0 || !int.TryParse(args[0].ToString(), out var type))
+				return null;
 			if (_NcscTypeConstructorDelegates.ContainsKey(type))
 			{
 				return _NcscTypeConstructorDelegates[type](args);
@@ -134,14 +136,14 @@ namespace WelviZo
 		/// </summary>
 		private static ZentatroCode GetUdadCode(List<object> args)
 		{
-			return int.Parse(args[0].ToString()) == 0
+			return args.Count == 0 || !int.TryParse(args[0].ToString(), out var kind) || kind == 0
 				? GetCode<UdadCode>(args)
 				: GetCode<UdadCodeWithParameters>(args);
 		}
 
 		private static ZentatroCode GetNsobCode(List<object> args)
 		{
-			return int.Parse(args[0].ToString()) == 0
+			return args.Count == 0 || !int.TryParse(args[0].ToString(), out var kind) || kind == 0
 				? GetCode<NsobCode>(args)
 				: GetCode<NsobCodeWithParameters>(args);
 		}
@@ -211,7 +213,7 @@ namespace WelviZo
 				}
 
 				double doubleValue;
-				if (double.TryParse((string)arg, out doubleValue))
+				if (double.TryParse((string)arg, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out doubleValue))
 				{
 					_Values.Add(doubleValue);
 					continue;
