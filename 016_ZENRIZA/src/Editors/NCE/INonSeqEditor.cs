@@ -86,9 +86,9 @@ namespace ZENRIZA.Editors.NCE
 
         bool GetColorDetectorData(int ObjectNumber, int pixel, Boolean angleSpace, int Data, int numIgnoredPixels, double Wavelength, out double Value);
         /// <summary>
-        /// SizeParamIndex = 2 points at numPixels. Here angleSpace and Data come before it.
+        /// SizeParamIndex = 3 points at numPixels. Here angleSpace and Data come before it.
         /// </summary>
-        bool GetAllColorDetectorData(int ObjectNumber, Boolean angleSpace, int Data, UInt32 numPixels, [MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 2), In, Out] double[] detectorData);
+        bool GetAllColorDetectorData(int ObjectNumber, Boolean angleSpace, int Data, UInt32 numPixels, [MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 3), In, Out] double[] detectorData);
         double[,] GetAllColorDetectorDataSafe(int ObjectNumber, Boolean angleSpace, int Data);
         IMessage ModifyReferenceObjects(int first, int last, int reference);
         bool GetGlass(int ObjectNumber, out string glassName, out double nd, out double vd, out double dpgf);
