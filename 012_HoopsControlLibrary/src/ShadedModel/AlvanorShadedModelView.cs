@@ -2143,7 +2143,7 @@ namespace ShadedModel
                 // Named after the marker size, so points of equal size share one segment. The size
                 // is markerSize / 10 points; 25 gives "2.50 pt".
                 HCS_KEY pointSpecificSegment = HCS.Open_Segment($"PS{markerSize}");
-                HCS.Set_Variable_Marker_Size((((float)markerSize) / 10f).ToString("f2") + " pt");
+                HCS.Set_Variable_Marker_Size(FormatString("{0:f2} pt", ((float)markerSize) / 10f));
                 key = HCS.Insert_Shell(pCount, points, fCount, fList);
                 if (key != 0)
                 {
