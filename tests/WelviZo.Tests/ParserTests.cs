@@ -23,7 +23,7 @@ namespace WelviZo.Tests
             Directory.CreateDirectory(Dir("Coatings"));
             File.WriteAllLines(Path.Combine(Dir("Configs"), "OpticStudio.CFG"), new[]
             {
-                "LANG 1", "COAP " + Dir("Coatings"), "GLAP " + Dir("Glasscat"), "OBJP " + Dir("Objects"),
+                "LANG 1", "", "COAP " + Dir("Coatings"), "GLAP " + Dir("Glasscat"), "OBJP " + Dir("Objects"),
                 "SCFP " + Dir("ScatterData"), "ZPLP " + Dir("Macros")
             });
             File.WriteAllLines(Path.Combine(Dir("Coatings"), "coating.dat"), new[] { "ENCRYPTED FOO.DAT", "BAR.DAT" });
@@ -44,7 +44,7 @@ namespace WelviZo.Tests
                 "GCAT SCHOTT OHARA", "NSOA 0 ap.uda", "UDAD 0 lens.uda 1.0 0", "NSCS 9 0 0 scatter.dll data.dat",
                 "NSOH NSC_POBJ 0 0 shape.pob", "NSOG 2 0.5 grin.dll grin.dat", "NSOB 0 1 2 0.1 0.2 0.3 bulk.dll",
                 "NSOF 0 1 2 3 diff.dll", "PZPL 1 pick.zpl", "TZPL pick.zpl", "KZPL sk.zpl", "NSOD 1 0.5 1 1 0.5 0.5 1 obj.zpl",
-                "NSOQ a _NONE_ _NONE_ _NONE_ _NONE_ _NONE_", "FIMP import.grd",
+                "NSOQ a _NONE_ _NONE_ _NONE_ _NONE_ _NONE_", "FIMP import.grd", "NSCS", "NSOB x", "UDAD",
                 "SURF 1", "  COAT FOO", "  COAT BAR", "POPS 0"
             });
 
@@ -59,7 +59,8 @@ namespace WelviZo.Tests
                 Root("Macros/sk.zpl"), Root("Macros/obj.zpl"), Root("Macros/a.zpl"), Root("Objects/Grid Files/import.grd"),
                 Root("Coatings/FOO.zec")
             }, deps.Select(d => N(d.Path)));
-            // A path named twice keeps the first code; only the encrypted coating is a file.
+            // A path named twice keeps the first code; only the encrypted coating is a file; the NSCS, NSOB and UDAD
+            // lines without a number add nothing.
             Assert.IsType<PzplCode>(deps.Single(d => d.Path.EndsWith("pick.zpl")).Code);
             Assert.IsType<CoatCode>(deps.Last().Code);
         }
