@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using CostEstimateAssist.DataAccess;
@@ -69,6 +70,22 @@ namespace CostEstimateAssist.Tests
             Assert.Equal("435;", Row("FenviTor", 1));
             Assert.Equal("108.75;", Row("FenviTor", 10));
             Assert.Equal(7, results.Count);
+        }
+
+        [Fact]
+        public void CostsReadUnderADecimalCommaCulture()
+        {
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                var results = CostEstimateResultsViewModel.GetCostEstimates(PartFile("N-BK7"), Providers(true), new List<uint> { 3 });
+                Assert.Equal(303.33, results.Single(r => r.Item1.Name == "Zalnolio").Item3);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
         }
 
         [Fact]
