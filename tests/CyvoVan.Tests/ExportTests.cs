@@ -91,6 +91,20 @@ namespace CyvoVan.Tests
         }
 
         [Fact]
+        public void AsphericRightSide_KeepsItsTilt()
+        {
+            string outDir = Export("asphericright",
+                "SURF 0", "  DISZ INFINITY",
+                "SURF 1", "  CURV 0.015625", "  DISZ 4", "  GLAS N-BK7", "  DIAM 10",
+                "SURF 2", "  TYPE EvenAspheric", "  CURV -0.0625", "  DISZ 50", "  DIAM 10",
+                "SURF 3",
+                "TOL TTHI 1 2 4 -0.125 0.125", "TOL TSDI 1 0 10 -0.25 0.25", "TOL TETX 2 2 0 -0.25 0.25", "TOL TETY 2 2 0 -0.5 0.5");
+
+            Assert.Equal("DralaNia A sphCX_EvenAspheric", (string)Product(outDir, 1)["name"]);
+            Assert.Equal(new[] { "30", "" }, Product(outDir, 1)["decenter"].ToObject<string[]>());
+        }
+
+        [Fact]
         public void Mirror_IsOneSidedAndReversesLaterElements()
         {
             string outDir = Export("mirror",
