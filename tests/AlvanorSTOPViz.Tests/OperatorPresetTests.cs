@@ -38,6 +38,9 @@ namespace AlvanorSTOPViz.Tests
             op.Operators = Operator.Default;
             Assert.Equal(0, op.OnMouseWheel(hevent));
             Assert.Equal(new[] { "wheel" }, zoom.Calls);
+
+            op.Operators = null;
+            Assert.Equal(0, op.OnLButtonDown(hevent));
         }
 
         [Fact]
