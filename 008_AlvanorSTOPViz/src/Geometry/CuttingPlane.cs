@@ -35,13 +35,13 @@ namespace Alvanor.STOPViz.Geometry
 												transformationMatrix[12], transformationMatrix[13], transformationMatrix[14], transformationMatrix[15]);
 
 				var originalTransformation = MakeTransformationMatrix(OriginalParameters.OrientationX, OriginalParameters.OrientationZ, OriginalParameters.Center);
-				var identityTransformation = MakeTransformationMatrix(new Vector3D(1, 0, 0), new Vector3D(0, 1, 0), new Point3D(0, 0, 0));
-				identityTransformation.Invert();
+				var baseFrame = MakeTransformationMatrix(new Vector3D(1, 0, 0), new Vector3D(0, 1, 0), new Point3D(0, 0, 0));
+				baseFrame.Invert();
 
 				// Same product that Reset applies; its inverse, applied first, takes the original
 				// pose back to the base frame, so the final product maps the original pose onto
 				// the current one.
-				var inverseTransformation = identityTransformation * originalTransformation;
+				var inverseTransformation = baseFrame * originalTransformation;
 				inverseTransformation.Invert();
 
 				transformation = inverseTransformation * transformation;
@@ -230,11 +230,11 @@ namespace Alvanor.STOPViz.Geometry
 			// Base frame X = (1,0,0), Z = (0,1,0), so Y = Z × X = (0,0,-1). Its inverse times the
 			// target maps the plane y = 0 with normal (0,1,0) onto the target pose.
 			var originalTransformation = MakeTransformationMatrix(orientationX, orientationZ, cener);
-			var identityTransformation = MakeTransformationMatrix(new Vector3D(1, 0, 0), new Vector3D(0, 1, 0), new Point3D(0, 0, 0));
+			var baseFrame = MakeTransformationMatrix(new Vector3D(1, 0, 0), new Vector3D(0, 1, 0), new Point3D(0, 0, 0));
 
-			identityTransformation.Invert();
+			baseFrame.Invert();
 
-			var transformation = identityTransformation * originalTransformation;
+			var transformation = baseFrame * originalTransformation;
 
 			UpdateTransformation(transformation);
 			OnGeometryUpdated("Reset");

@@ -517,7 +517,7 @@ namespace Alvanor.STOPViz.Geometry
 
 			double width = Math.Abs(LowerRight.Y - UpperLeft.Y);
 			double height = Math.Abs(LowerRight.Z - UpperLeft.Z);
-			double zstep = Math.Abs(LowerRight.X - UpperLeft.X) / Density[0];
+			double xStep = Math.Abs(LowerRight.X - UpperLeft.X) / Density[0];
 
 			// Local X maps to world Y for the width and the normal is world X. Z x X then sends
 			// local Y, the height, to world Z.
@@ -525,7 +525,7 @@ namespace Alvanor.STOPViz.Geometry
 
 			for (int index = 1; index < Density[0]; index++)
 			{
-				double x = UpperLeft.X + (zstep * index);
+				double x = UpperLeft.X + (xStep * index);
 
 				double y = ((UpperLeft.Y + LowerRight.Y) / 2.0);
 
@@ -547,7 +547,7 @@ namespace Alvanor.STOPViz.Geometry
 
 			double width = Math.Abs(LowerRight.X - UpperLeft.X);
 			double height = Math.Abs(LowerRight.Z - UpperLeft.Z);
-			double zstep = Math.Abs(LowerRight.Y - UpperLeft.Y) / Density[1];
+			double yStep = Math.Abs(LowerRight.Y - UpperLeft.Y) / Density[1];
 
 			Vector3D axisX = Constants.UnitX;
 			// With normal -Y, Z x X gives +Z, so the height still runs along world Z.
@@ -555,7 +555,7 @@ namespace Alvanor.STOPViz.Geometry
 
 			for (int index = 1; index < Density[1]; index++)
 			{
-				double y = UpperLeft.Y + (zstep * index);
+				double y = UpperLeft.Y + (yStep * index);
 
 				double x = ((UpperLeft.X + LowerRight.X) / 2.0);
 

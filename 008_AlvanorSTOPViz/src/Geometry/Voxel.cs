@@ -446,13 +446,13 @@ sealed class Voxel : GeometryTraits, IVoxel
                                      int planeNumber,
                                      Axis axis)
     {
-        Point3D pl = new(-Width / 2, -Height / 2, 0);
-        Point3D pr = new(Width / 2, -Height / 2, 0);
+        Point3D bl = new(-Width / 2, -Height / 2, 0);
+        Point3D br = new(Width / 2, -Height / 2, 0);
         Point3D tl = new(-Width / 2, Height / 2, 0);
         Point3D tr = new(Width / 2, Height / 2, 0);
 
         var transformation = MakeTransformationMatrix(center, orientationX, orientationZ);
-        var points = new List<Point3D>() {pl, pr, tr, tl};
+        var points = new List<Point3D>() {bl, br, tr, tl};
         // HOOPS face list: the vertex count, then the indices; one quad.
         var facet = new List<int> {4, 0, 1, 2, 3};
 
