@@ -20,13 +20,11 @@ namespace BrileVio {
         }
 
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture) {
-            bool bValue = Convert(value) ^ Convert(parameter);
-            return bValue;
+            return Convert(value) ^ Convert(parameter);
         }
 
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture) {
-            bool bValue = Convert(value) ^ Convert(parameter);
-            return bValue;
+            return Convert(value) ^ Convert(parameter);
         }
     }
 }
