@@ -26,16 +26,16 @@ namespace HoopsControlLibrary
             GetPlaneScreenAxes(true, out x, out y);
             HPoint firstPoint = GetFirstPoint();
             HPoint newPoint = GetNewPoint();
-            float[] _1 = new float[] { firstPoint.x, firstPoint.y, firstPoint.z };
-            float[] _2 = new float[] { newPoint.x, newPoint.y, newPoint.z };
-            float[] dif = HOOPSUtils.Subtract(_2, _1);
+            float[] firstCorner = new float[] { firstPoint.x, firstPoint.y, firstPoint.z };
+            float[] dragCorner = new float[] { newPoint.x, newPoint.y, newPoint.z };
+            float[] dif = HOOPSUtils.Subtract(dragCorner, firstCorner);
             // Projecting the drag onto the two in-plane axes keeps the rectangle square to those
             // axes wherever the mouse ray lands.
             float dx = HOOPSUtils.Dot(dif, x);
             float dy = HOOPSUtils.Dot(dif, y);
             float[] xComp = HOOPSUtils.Scale(x, dx);
             float[] yComp = HOOPSUtils.Scale(y, dy);
-            float[] botL = _1;
+            float[] botL = firstCorner;
             float[] botR = HOOPSUtils.Add(botL, xComp);
             float[] topR = HOOPSUtils.Add(botL, yComp);
             float[] topL = HOOPSUtils.Add(botR, yComp);

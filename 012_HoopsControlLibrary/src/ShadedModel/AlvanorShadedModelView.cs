@@ -364,7 +364,7 @@ namespace ShadedModel
             r1 = g1 = b1 = 0.0f;
             r2 = g2 = b2 = 0.0f;
             PreferencesColor preferencesColor = (PreferencesColor)PreferencesManaged.getColor();
-            int c2 = color - 30;
+            int gradientCode = color - 30;
             // Codes up to 30 are solid, with both colors equal. 0–6 are built-in; 7–30 read
             // preference colors at index color − 7, so 30 reads colors[23]. A negative code falls
             // through to the assert.
@@ -401,7 +401,7 @@ namespace ShadedModel
                 isGradient = true;
                 // Codes above 30 are gradients counted from 31: 31–40 pick the fixed pairs 1–10,
                 // and any higher code uses the preference gradient top and bottom.
-                switch (c2)
+                switch (gradientCode)
                 {
                     case 1: r1 = 0.2f; g1 = 0.2f; b1 = 0.4f; r2 = 0.7f; g2 = 1.0f; b2 = 1.0f; break;
                     case 2: r1 = 0.7f; g1 = 0.7f; b1 = 0.7f; r2 = 0.2f; g2 = 0.3f; b2 = 0.2f; break;
@@ -2459,8 +2459,7 @@ namespace ShadedModel
                 int blue = RGBColor - (rshift = rshift << 16);
                 int G2 = rshift = blue >> 8;
                 int red = blue - (rshift = rshift << 8);
-                int R2 = red;
-                R = R2;
+                R = red;
                 G = G2;
                 B = B2;
                 double maxValue = Math.Max(R, Math.Max(G, B));

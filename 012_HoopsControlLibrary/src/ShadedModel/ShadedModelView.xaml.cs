@@ -180,8 +180,8 @@ namespace ShadedModel
             Brightness = -1;
             BackgroundTypeIndex = -1;
             // Three rows of (x, y, z, count), matching NumDataSets.
-            TranslateData = new double[3, 4];
-            RotateData = new double[3, 4];
+            TranslateData = new double[NumDataSets, 4];
+            RotateData = new double[NumDataSets, 4];
             ShowDefaultCamera = true;
         }
 
@@ -1032,28 +1032,28 @@ namespace ShadedModel
             Marshal.Copy(bmd.Scan0, pixels, 0, pixels.Length);
             bmp.UnlockBits(bmd);
 
-            // With four bytes per pixel the stride is already a multiple of four, so pr is 0 for
+            // With four bytes per pixel the stride is already a multiple of four, so padding is 0 for
             // this format.
-            int padding = bmd.Stride % 4;
-            int pr = (padding == 0 ? 0 : 4 - padding);
+            int remainder = bmd.Stride % 4;
+            int padding = (remainder == 0 ? 0 : 4 - remainder);
 
             // The result has no row padding: width × height × 4 bytes, in the bitmap's row order.
             byte[] img = new byte[bmp.Height * bmp.Width * 4];
-            int iti = 0, iti2 = 0;
+            int srcIndex = 0, dstIndex = 0;
             for (int rowi = 0; rowi < bmd.Height; rowi++)
             {
                 for (int coli = 0; coli < bmd.Width; coli++)
                 {
                     // Format32bppArgb stores each pixel as B, G, R, A in memory. Reading offsets
                     // 3, 2, 1, 0 therefore writes A, R, G, B.
-                    img[iti2++] = pixels[iti + 3];
-                    img[iti2++] = pixels[iti + 2];
-                    img[iti2++] = pixels[iti + 1];
-                    img[iti2++] = pixels[iti + 0];
+                    img[dstIndex++] = pixels[srcIndex + 3];
+                    img[dstIndex++] = pixels[srcIndex + 2];
+                    img[dstIndex++] = pixels[srcIndex + 1];
+                    img[dstIndex++] = pixels[srcIndex + 0];
 
-                    iti += 4;
+                    srcIndex += 4;
                 }
-                iti += pr;
+                srcIndex += padding;
             }
             return img;
         }
@@ -1081,14 +1081,14 @@ namespace ShadedModel
         {
             StringBuilder opt_str = new StringBuilder();
             HCS.Open_Segment_By_Key(view.GetViewKey());
-            StringBuilder s2 = new StringBuilder(4096);
+            StringBuilder transparencyOptions = new StringBuilder(4096);
             // The view's net transparency options are copied so the snapshot blends transparency
             // the same way as the screen.
             HCS.PShow_One_Net_Rendering_Opti(0,
                                 HCS_KEY.GetKeyPath(),
-                                "transparency options", s2);
+                                "transparency options", transparencyOptions);
 
-            opt_str.Append(string.Format("transparency options = ({0})", s2));
+            opt_str.Append(string.Format("transparency options = ({0})", transparencyOptions));
 
             var mode = view.GetRenderMode();
             // Line render modes also need hidden line removal on the image driver, using the
@@ -1098,12 +1098,12 @@ namespace ShadedModel
                 mode == HRenderMode.HRenderWireframeWithSilhouette ||
                 mode == HRenderMode.HRenderWireframe)
             {
-                StringBuilder s3 = new StringBuilder(4096);
+                StringBuilder hiddenLineOptions = new StringBuilder(4096);
                 HCS.PShow_One_Net_Rendering_Opti(0,
                             HCS_KEY.GetKeyPath(),
-                            "hidden line removal options", s3);
+                            "hidden line removal options", hiddenLineOptions);
 
-                opt_str.Append(string.Format(", hsra = hidden line, hidden line removal options = ({0})", s3));
+                opt_str.Append(string.Format(", hsra = hidden line, hidden line removal options = ({0})", hiddenLineOptions));
             }
 
             HCS.Close_Segment();
@@ -1180,7 +1180,7 @@ namespace ShadedModel
         /// </summary>
         public Bitmap ScreenCapture(int w, int h, bool rgb = true)
         {
-            bool b = true;
+            bool useLiveImage = true;
             var view = View;
             // Three bytes per pixel, matching the "rgb" image format.
             var imageData = new byte[w * h * 3];
@@ -1188,7 +1188,7 @@ namespace ShadedModel
             HCS_KEY tempKey = (HCS_KEY)0;
             if ((long)imageKey == 0)
             {
-                b = false;
+                useLiveImage = false;
             }
             else
             {
@@ -1200,11 +1200,11 @@ namespace ShadedModel
 
                 if (width != w || height != h)
                 {
-                    b = false;
+                    useLiveImage = false;
                 }
             }
 
-            if (!b)
+            if (!useLiveImage)
             {
                 HCS.Open_Segment_By_Key(view.GetModelKey());
                 // The temporary image sits in an invisible "temp" segment under the model, so it
@@ -1230,7 +1230,7 @@ namespace ShadedModel
             w = width2;
             h = height2;
 
-            if (!b)//was temp image
+            if (!useLiveImage)//was temp image
             {
                 HCS.Delete_By_Key((long)tempKey);
             }
@@ -1238,12 +1238,12 @@ namespace ShadedModel
             // Bitmap rows are padded to a multiple of 4 bytes. Example: w = 5 gives 15 bytes of
             // pixels, 1 byte of padding and 16 bytes per row.
             int wc = w * 3;
-            int padding = wc % 4;
-            int pr = (padding == 0 ? 0 : 4 - padding);
-            int lineLen = wc + pr;
+            int remainder = wc % 4;
+            int padding = (remainder == 0 ? 0 : 4 - remainder);
+            int lineLen = wc + padding;
 
             var img = new byte[h * lineLen];
-            int iti = 0, iti2 = 0;
+            int srcIndex = 0, dstIndex = 0;
             for (int rowi = 0; rowi < h; rowi++)
             {
                 for (int coli = 0; coli < w; coli++)
@@ -1253,19 +1253,19 @@ namespace ShadedModel
                     // which swaps red and blue.
                     if (rgb)
                     {
-                        img[iti2++] = imageData[iti + 2];
-                        img[iti2++] = imageData[iti + 1];
-                        img[iti2++] = imageData[iti + 0];
+                        img[dstIndex++] = imageData[srcIndex + 2];
+                        img[dstIndex++] = imageData[srcIndex + 1];
+                        img[dstIndex++] = imageData[srcIndex + 0];
                     }
                     else
                     {
-                        img[iti2++] = imageData[iti + 0];
-                        img[iti2++] = imageData[iti + 1];
-                        img[iti2++] = imageData[iti + 2];
+                        img[dstIndex++] = imageData[srcIndex + 0];
+                        img[dstIndex++] = imageData[srcIndex + 1];
+                        img[dstIndex++] = imageData[srcIndex + 2];
                     }
-                    iti += 3;
+                    srcIndex += 3;
                 }
-                iti2 += pr;
+                dstIndex += padding;
             }
             var bmp2 = new Bitmap(w, h, PixelFormat.Format24bppRgb);
             var bmd = bmp2.LockBits(new Rectangle(0, 0, w, h), System.Drawing.Imaging.ImageLockMode.WriteOnly, PixelFormat.Format24bppRgb);
@@ -1283,14 +1283,14 @@ namespace ShadedModel
             // r, given in this control's pixels, scaled into an image of size s.
             int w = s.Width;
             int h = s.Height;
-            bool b = true;
+            bool useLiveImage = true;
             var view = View;
             var imageData = new byte[w * h * 3];
             HCS_KEY imageKey = hImage.WindowID;
             HCS_KEY tempKey = (HCS_KEY)0;
             if ((long)imageKey == 0)
             {
-                b = false;
+                useLiveImage = false;
             }
             else
             {
@@ -1302,11 +1302,11 @@ namespace ShadedModel
 
                 if (width != w || height != h)
                 {
-                    b = false;
+                    useLiveImage = false;
                 }
             }
 
-            if (!b)
+            if (!useLiveImage)
             {
                 HCS.Open_Segment_By_Key(view.GetModelKey());
                 tempKey = (HCS_KEY)HCS.Open_Segment("temp");
@@ -1329,37 +1329,37 @@ namespace ShadedModel
             w = width2;
             h = height2;
 
-            if (!b) //was temp image
+            if (!useLiveImage) //was temp image
             {
                 HCS.Delete_By_Key((long)tempKey);
             }
 
             int wc = w * 3;
-            int padding = wc % 4;
-            int pr = (padding == 0 ? 0 : 4 - padding);
-            int lineLen = wc + pr;
+            int remainder = wc % 4;
+            int padding = (remainder == 0 ? 0 : 4 - remainder);
+            int lineLen = wc + padding;
 
             var img = new byte[h * lineLen];
-            int iti = 0, iti2 = 0;
+            int srcIndex = 0, dstIndex = 0;
             for (int rowi = 0; rowi < h; rowi++)
             {
                 for (int coli = 0; coli < w; coli++)
                 {
                     if (rgb)
                     {
-                        img[iti2++] = imageData[iti + 2];
-                        img[iti2++] = imageData[iti + 1];
-                        img[iti2++] = imageData[iti + 0];
+                        img[dstIndex++] = imageData[srcIndex + 2];
+                        img[dstIndex++] = imageData[srcIndex + 1];
+                        img[dstIndex++] = imageData[srcIndex + 0];
                     }
                     else
                     {
-                        img[iti2++] = imageData[iti + 0];
-                        img[iti2++] = imageData[iti + 1];
-                        img[iti2++] = imageData[iti + 2];
+                        img[dstIndex++] = imageData[srcIndex + 0];
+                        img[dstIndex++] = imageData[srcIndex + 1];
+                        img[dstIndex++] = imageData[srcIndex + 2];
                     }
-                    iti += 3;
+                    srcIndex += 3;
                 }
-                iti2 += pr;
+                dstIndex += padding;
             }
             var bmp2 = new Bitmap(w, h, PixelFormat.Format24bppRgb);
             var bmd = bmp2.LockBits(new Rectangle(0, 0, w, h), System.Drawing.Imaging.ImageLockMode.WriteOnly, PixelFormat.Format24bppRgb);
@@ -1636,7 +1636,6 @@ namespace ShadedModel
         /// </summary>
         public virtual void YawPitchRoll(double yaw, double pitch, double roll, double elapsedMS)
         {
-            const double k3dmouseAVD = 0.00018334649444186343;
             if (yaw == 0 && pitch == 0 && roll == 0) return;
 
             if (this.hImage.HOperator is HOpAlvanorManipulate op)
@@ -2840,20 +2839,20 @@ namespace ShadedModel
         {
             HBaseView view = View;
             HCS.Open_Segment_By_Key(view.GetSceneKey());//important
-            bool b1 = false;
+            bool hasNavCube = false;
 
             // The navcube is moved out of the scene while extents are measured, and moved back
             // before the segment is closed.
             if (HCS.QShow_Existence("navcube", "self") != 0)
             {
-                b1 = true;
+                hasNavCube = true;
                 //Move the cube out of the way so the extents pay no attention to it
                 HCS.Rename_Segment("navcube", "/include library/navcube");
             }
             var s = new HPoint();
             var e = new HPoint();
             view.GetSceneExtents(s, e);
-            if (b1)
+            if (hasNavCube)
             {
                 //restore the navcube path
                 HCS.Rename_Segment("/include library/navcube", "navcube");
@@ -2862,11 +2861,11 @@ namespace ShadedModel
             if (s.x > e.x) { var temp = s.x; s.x = e.x; e.x = temp; }
             if (s.y > e.y) { var temp = s.y; s.y = e.y; e.y = temp; }
             if (s.z > e.z) { var temp = s.z; s.z = e.z; e.z = temp; }
-            HPoint axisIs = new HPoint(e.x - s.x,
-                                       e.y - s.y,
-                                       e.z - s.z);
+            HPoint extentSize = new HPoint(e.x - s.x,
+                                           e.y - s.y,
+                                           e.z - s.z);
 
-            float worldExtent = (float)Math.Sqrt((axisIs.x * axisIs.x) + (axisIs.y * axisIs.y) + (axisIs.z * axisIs.z));
+            float worldExtent = (float)Math.Sqrt((extentSize.x * extentSize.x) + (extentSize.y * extentSize.y) + (extentSize.z * extentSize.z));
 
             HCS.Close_Segment();
 
