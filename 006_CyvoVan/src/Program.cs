@@ -159,10 +159,7 @@ namespace CyvoVan
                 if (Filename != string.Empty)
                 {
                     //For loading an existing system.
-                    string TheFileName = Path.Combine(Filename);
-                    // Path.Combine with one argument returns it as is, so this loads exactly the
-                    // file that was picked.
-                    opticalSystem = TheApplication.LoadNewSystem(TheFileName);
+                    opticalSystem = TheApplication.LoadNewSystem(Filename);
                 }
             }
             else
@@ -193,12 +190,12 @@ namespace CyvoVan
                 int dralaniaValue = 1;
                 string left_surface;
                 bool offaxis = false;
-                bool multiplet = false;
+                bool conicWarningShown = false;
                 for (int i = 0; i < NumberOfSurfaces; i++)
                 {
                     var surfaceValue = theLDE.GetSurfaceAt(i);
-                    bool materialWhether = (String.IsNullOrEmpty(theLDE.GetSurfaceAt(i).Material.ToString()));
-                    bool surfaceDataExtract = (surfaceValue.Type != ZENRIZA.Editors.LDE.SurfaceType.CoordinateBreak);
+                    bool hasNoMaterial = (String.IsNullOrEmpty(theLDE.GetSurfaceAt(i).Material));
+                    bool isNotCoordinateBreak = (surfaceValue.Type != ZENRIZA.Editors.LDE.SurfaceType.CoordinateBreak);
                     // Once any element exists, each pass checks the surface just after the last
                     // glass element's left surface. While only mirrors have been found, that is
                     // surface 1. A Coordinate Break there aborts the whole export before any file
@@ -213,23 +210,23 @@ namespace CyvoVan
                     }
                     // Only a surface with a material that is not a Coordinate Break starts an
                     // element. Surfaces without a material are never visited as a left surface.
-                    if (!materialWhether && surfaceDataExtract)
+                    if (!hasNoMaterial && isNotCoordinateBreak)
                     {
 
                         // The conic is compared through its text with "0". A surface with any
                         // other conic forms no element, and the export carries on with the
                         // remaining surfaces.
-                        if (theLDE.GetSurfaceAt(i).Conic.ToString() != '0'.ToString())
+                        if (theLDE.GetSurfaceAt(i).Conic.ToString() != "0")
                         {
-                            // multiplet only records that the warning was already shown. The
+                            // conicWarningShown only records that the warning was already shown. The
                             // message therefore appears once, however many surfaces have a conic.
-                            if (multiplet == false)
+                            if (conicWarningShown == false)
                             {
-                                multiplet = true;
+                                conicWarningShown = true;
                                 System.Windows.Forms.MessageBox.Show("Conic surfaces are not supported.  All surfaces must have conic constant = 0");
                             }
                         }
-                        else if (theLDE.GetSurfaceAt(i).Material.ToString() == "MIRROR")
+                        else if (theLDE.GetSurfaceAt(i).Material == "MIRROR")
                         {
                             var surfaceValue1 = surfaceValue.Type;
 
@@ -245,7 +242,7 @@ namespace CyvoVan
                             dralaniaValue++;
                             SurfaceListDict.Add(surfaceLeftAndRight, new Dictionary<string, Dictionary<string, string>>());
                             SurfaceListDict[surfaceLeftAndRight].Add("LeftSurface", new Dictionary<string, string>());
-                            SurfaceListDict[surfaceLeftAndRight]["LeftSurface"].Add("SurfaceNumber", left_surface.ToString());
+                            SurfaceListDict[surfaceLeftAndRight]["LeftSurface"].Add("SurfaceNumber", left_surface);
                         }
                         else
                         {
@@ -266,9 +263,9 @@ namespace CyvoVan
                             dralaniaValue++;
                             SurfaceListDict.Add(surfaceLeftAndRight, new Dictionary<string, Dictionary<string, string>>());
                             SurfaceListDict[surfaceLeftAndRight].Add("LeftSurface", new Dictionary<string, string>());
-                            SurfaceListDict[surfaceLeftAndRight]["LeftSurface"].Add("SurfaceNumber", left_surface.ToString());
+                            SurfaceListDict[surfaceLeftAndRight]["LeftSurface"].Add("SurfaceNumber", left_surface);
                             SurfaceListDict[surfaceLeftAndRight].Add("RightSurface", new Dictionary<string, string>());
-                            SurfaceListDict[surfaceLeftAndRight]["RightSurface"].Add("SurfaceNumber", right_surface.ToString());
+                            SurfaceListDict[surfaceLeftAndRight]["RightSurface"].Add("SurfaceNumber", right_surface);
                         }
 
                     }
@@ -316,15 +313,15 @@ namespace CyvoVan
                             // Example: R = 50 gives sphCX and R = -50 gives sphCC.
                             if (Double.PositiveInfinity > TheLDE.GetSurfaceAt(surface_number).Radius && TheLDE.GetSurfaceAt(surface_number).Radius > 0)
                             {
-                                SurfaceListDict[EachSurface][RightNLeftSurface].Add("Left Surface Type", "sphCX".ToString());
+                                SurfaceListDict[EachSurface][RightNLeftSurface].Add("Left Surface Type", "sphCX");
                             }
                             else if (TheLDE.GetSurfaceAt(surface_number).Radius < 0)
                             {
-                                SurfaceListDict[EachSurface][RightNLeftSurface].Add("Left Surface Type", "sphCC".ToString());
+                                SurfaceListDict[EachSurface][RightNLeftSurface].Add("Left Surface Type", "sphCC");
                             }
                             else if (TheLDE.GetSurfaceAt(surface_number).Radius == Double.PositiveInfinity)
                             {
-                                SurfaceListDict[EachSurface][RightNLeftSurface].Add("Left Surface Type", "flats".ToString());
+                                SurfaceListDict[EachSurface][RightNLeftSurface].Add("Left Surface Type", "flats");
                             }
                         }
                         else
@@ -333,7 +330,6 @@ namespace CyvoVan
                             // with "EvenAspheric", "ExtendedAsphere" and "ExtendedOddAsphere", so
                             // those strings must match what SurfaceType.ToString returns.
                             var sType = TheSystem.LDE.GetSurfaceAt(surface_number).Type;
-                            sType.ToString();
                             SurfaceListDict[EachSurface][RightNLeftSurface].Add("Left Surface Type", sType.ToString());
                         }
                     }
@@ -349,21 +345,20 @@ namespace CyvoVan
                             // both sides.
                             if (Double.PositiveInfinity > TheLDE.GetSurfaceAt(surface_number).Radius && TheLDE.GetSurfaceAt(surface_number).Radius > 0)
                             {
-                                SurfaceListDict[EachSurface][RightNLeftSurface].Add("Right Surface Type", "sphCC".ToString());
+                                SurfaceListDict[EachSurface][RightNLeftSurface].Add("Right Surface Type", "sphCC");
                             }
                             else if (TheLDE.GetSurfaceAt(surface_number).Radius < 0)
                             {
-                                SurfaceListDict[EachSurface][RightNLeftSurface].Add("Right Surface Type", "sphCX".ToString());
+                                SurfaceListDict[EachSurface][RightNLeftSurface].Add("Right Surface Type", "sphCX");
                             }
                             else if (TheLDE.GetSurfaceAt(surface_number).Radius == Double.PositiveInfinity)
                             {
-                                SurfaceListDict[EachSurface][RightNLeftSurface].Add("Right Surface Type", "flats".ToString());
+                                SurfaceListDict[EachSurface][RightNLeftSurface].Add("Right Surface Type", "flats");
                             }
                         }
                         else
                         {
                             var sType = TheSystem.LDE.GetSurfaceAt(surface_number).Type;
-                            sType.ToString();
                             SurfaceListDict[EachSurface][RightNLeftSurface].Add("Right Surface Type", sType.ToString());
                         }
                     }
@@ -407,7 +402,7 @@ namespace CyvoVan
                         var LDE_Material = TheLDE.GetSurfaceAt(surface_number).Material;
                         // Material is entry 2 (ElementAt(2)). Every "MIRROR" test downstream is an
                         // exact, case-sensitive string comparison on this text.
-                        SurfaceListDict[EachSurface][RightNLeftSurface].Add("Material", LDE_Material.ToString());
+                        SurfaceListDict[EachSurface][RightNLeftSurface].Add("Material", LDE_Material);
 
                         // Only the left side needs this test, because a MIRROR surface always
                         // forms an element without a right side.
@@ -427,7 +422,7 @@ namespace CyvoVan
                         // ForSurfaceRadius and IfSurfaceAsphericOrFreeform read the radius as
                         // ElementAt(4).
                         var LDE_Coating = TheLDE.GetSurfaceAt(surface_number).Coating;
-                        SurfaceListDict[EachSurface][RightNLeftSurface].Add("coatingTypeL", LDE_Coating.ToString());
+                        SurfaceListDict[EachSurface][RightNLeftSurface].Add("coatingTypeL", LDE_Coating);
 
                         var LDE_SurfaceRadius = TheLDE.GetSurfaceAt(surface_number).Radius;
                         // An infinite radius is written as the current culture's positive-infinity
@@ -453,10 +448,10 @@ namespace CyvoVan
                         var surface_number = int.Parse(SurfaceListDict[EachSurface][RightNLeftSurface].ElementAt(0).Value);
 
                         var LDE_Material = TheLDE.GetSurfaceAt(surface_number).Material;
-                        SurfaceListDict[EachSurface][RightNLeftSurface].Add("Material", LDE_Material.ToString());
+                        SurfaceListDict[EachSurface][RightNLeftSurface].Add("Material", LDE_Material);
 
                         var LDE_Coating = TheLDE.GetSurfaceAt(surface_number).Coating;
-                        SurfaceListDict[EachSurface][RightNLeftSurface].Add("coatingTypeR", LDE_Coating.ToString());
+                        SurfaceListDict[EachSurface][RightNLeftSurface].Add("coatingTypeR", LDE_Coating);
 
                         var LDE_SurfaceRadius = TheLDE.GetSurfaceAt(surface_number).Radius;
                         SurfaceListDict[EachSurface][RightNLeftSurface].Add("surfaceRadius", LDE_SurfaceRadius.ToString());
@@ -506,23 +501,22 @@ namespace CyvoVan
                                 // ArgumentException because ExtractSurfaceType already added this
                                 // key.
                                 SurfaceListDict["DralaNiaVersionSinglet" + eachSurface1.ToString()][RightNLeftSurface].Remove("Left Surface Type");
-                                SurfaceListDict["DralaNiaVersionSinglet" + eachSurface1.ToString()][RightNLeftSurface].Add("Left Surface Type", "sphCC".ToString());
+                                SurfaceListDict["DralaNiaVersionSinglet" + eachSurface1.ToString()][RightNLeftSurface].Add("Left Surface Type", "sphCC");
                             }
                             else if (TheLDE.GetSurfaceAt(surface_number).Radius < 0)
                             {
                                 SurfaceListDict["DralaNiaVersionSinglet" + eachSurface1.ToString()][RightNLeftSurface].Remove("Left Surface Type");
-                                SurfaceListDict["DralaNiaVersionSinglet" + eachSurface1.ToString()][RightNLeftSurface].Add("Left Surface Type", "sphCX".ToString());
+                                SurfaceListDict["DralaNiaVersionSinglet" + eachSurface1.ToString()][RightNLeftSurface].Add("Left Surface Type", "sphCX");
                             }
                             else if (TheLDE.GetSurfaceAt(surface_number).Radius == Double.PositiveInfinity)
                             {
                                 SurfaceListDict["DralaNiaVersionSinglet" + eachSurface1.ToString()][RightNLeftSurface].Remove("Left Surface Type");
-                                SurfaceListDict["DralaNiaVersionSinglet" + eachSurface1.ToString()][RightNLeftSurface].Add("Left Surface Type", "flats".ToString());
+                                SurfaceListDict["DralaNiaVersionSinglet" + eachSurface1.ToString()][RightNLeftSurface].Add("Left Surface Type", "flats");
                             }
                         }
                         else
                         {
                             var sType = TheSystem.LDE.GetSurfaceAt(surface_number).Type;
-                            sType.ToString();
                             SurfaceListDict["DralaNiaVersionSinglet" + eachSurface1.ToString()][RightNLeftSurface].Remove("Left Surface Type");
                             SurfaceListDict["DralaNiaVersionSinglet" + eachSurface1.ToString()][RightNLeftSurface].Add("Left Surface Type", sType.ToString());
                         }
@@ -536,23 +530,22 @@ namespace CyvoVan
                             if (Double.PositiveInfinity > TheLDE.GetSurfaceAt(surface_number).Radius && TheLDE.GetSurfaceAt(surface_number).Radius > 0)
                             {
                                 SurfaceListDict["DralaNiaVersionSinglet" + eachSurface1.ToString()][RightNLeftSurface].Remove("Right Surface Type");
-                                SurfaceListDict["DralaNiaVersionSinglet" + eachSurface1.ToString()][RightNLeftSurface].Add("Right Surface Type", "sphCX".ToString());
+                                SurfaceListDict["DralaNiaVersionSinglet" + eachSurface1.ToString()][RightNLeftSurface].Add("Right Surface Type", "sphCX");
                             }
                             else if (TheLDE.GetSurfaceAt(surface_number).Radius < 0)
                             {
                                 SurfaceListDict["DralaNiaVersionSinglet" + eachSurface1.ToString()][RightNLeftSurface].Remove("Right Surface Type");
-                                SurfaceListDict["DralaNiaVersionSinglet" + eachSurface1.ToString()][RightNLeftSurface].Add("Right Surface Type", "sphCC".ToString());
+                                SurfaceListDict["DralaNiaVersionSinglet" + eachSurface1.ToString()][RightNLeftSurface].Add("Right Surface Type", "sphCC");
                             }
                             else if (TheLDE.GetSurfaceAt(surface_number).Radius == Double.PositiveInfinity)
                             {
                                 SurfaceListDict["DralaNiaVersionSinglet" + eachSurface1.ToString()][RightNLeftSurface].Remove("Right Surface Type");
-                                SurfaceListDict["DralaNiaVersionSinglet" + eachSurface1.ToString()][RightNLeftSurface].Add("Right Surface Type", "flats".ToString());
+                                SurfaceListDict["DralaNiaVersionSinglet" + eachSurface1.ToString()][RightNLeftSurface].Add("Right Surface Type", "flats");
                             }
                         }
                         else
                         {
                             var sType = TheSystem.LDE.GetSurfaceAt(surface_number).Type;
-                            sType.ToString();
                             SurfaceListDict["DralaNiaVersionSinglet" + eachSurface1.ToString()][RightNLeftSurface].Remove("Right Surface Type");
                             SurfaceListDict["DralaNiaVersionSinglet" + eachSurface1.ToString()][RightNLeftSurface].Add("Right Surface Type", sType.ToString());
                         }
@@ -588,23 +581,22 @@ namespace CyvoVan
                             if (Double.PositiveInfinity > TheLDE.GetSurfaceAt(surface_number).Radius && TheLDE.GetSurfaceAt(surface_number).Radius > 0)
                             {
                                 SurfaceListDict["DralaNiaVersionSinglet" + eachSurface1.ToString()][RightNLeftSurface].Remove("Left Surface Type");
-                                SurfaceListDict["DralaNiaVersionSinglet" + eachSurface1.ToString()][RightNLeftSurface].Add("Left Surface Type", "sphCX".ToString());
+                                SurfaceListDict["DralaNiaVersionSinglet" + eachSurface1.ToString()][RightNLeftSurface].Add("Left Surface Type", "sphCX");
                             }
                             else if (TheLDE.GetSurfaceAt(surface_number).Radius < 0)
                             {
                                 SurfaceListDict["DralaNiaVersionSinglet" + eachSurface1.ToString()][RightNLeftSurface].Remove("Left Surface Type");
-                                SurfaceListDict["DralaNiaVersionSinglet" + eachSurface1.ToString()][RightNLeftSurface].Add("Left Surface Type", "sphCC".ToString());
+                                SurfaceListDict["DralaNiaVersionSinglet" + eachSurface1.ToString()][RightNLeftSurface].Add("Left Surface Type", "sphCC");
                             }
                             else if (TheLDE.GetSurfaceAt(surface_number).Radius == Double.PositiveInfinity)
                             {
                                 SurfaceListDict["DralaNiaVersionSinglet" + eachSurface1.ToString()][RightNLeftSurface].Remove("Left Surface Type");
-                                SurfaceListDict["DralaNiaVersionSinglet" + eachSurface1.ToString()][RightNLeftSurface].Add("Left Surface Type", "flats".ToString());
+                                SurfaceListDict["DralaNiaVersionSinglet" + eachSurface1.ToString()][RightNLeftSurface].Add("Left Surface Type", "flats");
                             }
                         }
                         else
                         {
                             var sType = TheSystem.LDE.GetSurfaceAt(surface_number).Type;
-                            sType.ToString();
                             SurfaceListDict["DralaNiaVersionSinglet" + eachSurface1.ToString()][RightNLeftSurface].Remove("Left Surface Type");
                             SurfaceListDict["DralaNiaVersionSinglet" + eachSurface1.ToString()][RightNLeftSurface].Add("Left Surface Type", sType.ToString());
                         }
@@ -618,23 +610,22 @@ namespace CyvoVan
                             if (Double.PositiveInfinity > TheLDE.GetSurfaceAt(surface_number).Radius && TheLDE.GetSurfaceAt(surface_number).Radius > 0)
                             {
                                 SurfaceListDict["DralaNiaVersionSinglet" + eachSurface1.ToString()][RightNLeftSurface].Remove("Right Surface Type");
-                                SurfaceListDict["DralaNiaVersionSinglet" + eachSurface1.ToString()][RightNLeftSurface].Add("Right Surface Type", "sphCC".ToString());
+                                SurfaceListDict["DralaNiaVersionSinglet" + eachSurface1.ToString()][RightNLeftSurface].Add("Right Surface Type", "sphCC");
                             }
                             else if (TheLDE.GetSurfaceAt(surface_number).Radius < 0)
                             {
                                 SurfaceListDict["DralaNiaVersionSinglet" + eachSurface1.ToString()][RightNLeftSurface].Remove("Right Surface Type");
-                                SurfaceListDict["DralaNiaVersionSinglet" + eachSurface1.ToString()][RightNLeftSurface].Add("Right Surface Type", "sphCX".ToString());
+                                SurfaceListDict["DralaNiaVersionSinglet" + eachSurface1.ToString()][RightNLeftSurface].Add("Right Surface Type", "sphCX");
                             }
                             else if (TheLDE.GetSurfaceAt(surface_number).Radius == Double.PositiveInfinity)
                             {
                                 SurfaceListDict["DralaNiaVersionSinglet" + eachSurface1.ToString()][RightNLeftSurface].Remove("Right Surface Type");
-                                SurfaceListDict["DralaNiaVersionSinglet" + eachSurface1.ToString()][RightNLeftSurface].Add("Right Surface Type", "flats".ToString());
+                                SurfaceListDict["DralaNiaVersionSinglet" + eachSurface1.ToString()][RightNLeftSurface].Add("Right Surface Type", "flats");
                             }
                         }
                         else
                         {
                             var sType = TheSystem.LDE.GetSurfaceAt(surface_number).Type;
-                            sType.ToString();
                             SurfaceListDict["DralaNiaVersionSinglet" + eachSurface1.ToString()][RightNLeftSurface].Remove("Right Surface Type");
                             SurfaceListDict["DralaNiaVersionSinglet" + eachSurface1.ToString()][RightNLeftSurface].Add("Right Surface Type", sType.ToString());
                         }
@@ -704,194 +695,194 @@ namespace CyvoVan
             numberOfOperands = numberOfOperands + 1;
             for (int j = 0; j < numberOfOperands; j++)
             {
-                ZENRIZA.Editors.TDE.ITDERow operandIndex = TheSystem.TDE.GetOperandAt(j);
+                ZENRIZA.Editors.TDE.ITDERow operand = TheSystem.TDE.GetOperandAt(j);
 
                 // For each operand type only the first row whose Param1 is this surface is kept.
                 // The ContainsKey test makes later rows of the same type for the same surface be
                 // ignored.
-                if (operandIndex.Type == ZENRIZA.Editors.TDE.ToleranceOperandType.TRAD)
+                if (operand.Type == ZENRIZA.Editors.TDE.ToleranceOperandType.TRAD)
                 {
-                    if (operandIndex.Param1 == SurfaceNumber)
+                    if (operand.Param1 == SurfaceNumber)
                     {
                         if (!SurfaceListDict[EachSurface][RightNLeftSurfaces].ContainsKey("SurfaceRadius_Tolerance(TRAD_Nominal(mm))"))
                         {
-                            SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("SurfaceRadius_Tolerance(TRAD_Nominal(mm))", operandIndex.Nominal.ToString());
+                            SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("SurfaceRadius_Tolerance(TRAD_Nominal(mm))", operand.Nominal.ToString());
                             // The "_Max" entries hold the full width Max − Min, not the upper
                             // limit. Example: Min -0.05 and Max 0.05 store 0.1. The JSON tolerance
                             // fields are taken from these widths.
-                            SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("SurfaceRadius_Tolerance(TRAD_Max(mm))", (operandIndex.Max - operandIndex.Min).ToString());
-                            SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("TRAD_Min", operandIndex.Min.ToString());
+                            SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("SurfaceRadius_Tolerance(TRAD_Max(mm))", (operand.Max - operand.Min).ToString());
+                            SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("TRAD_Min", operand.Min.ToString());
                         }
                     }
                 }
-                if (operandIndex.Type == ZENRIZA.Editors.TDE.ToleranceOperandType.TCUR)
+                if (operand.Type == ZENRIZA.Editors.TDE.ToleranceOperandType.TCUR)
                 {
 
-                    if (operandIndex.Param1 == SurfaceNumber)
+                    if (operand.Param1 == SurfaceNumber)
                     {
                         if (!SurfaceListDict[EachSurface][RightNLeftSurfaces].ContainsKey("TCUR_Nominal"))
                         {
-                            SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("TCUR_Nominal", operandIndex.Nominal.ToString());
+                            SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("TCUR_Nominal", operand.Nominal.ToString());
                             // TCUR stores Max and Min as given, without taking the width.
-                            SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("TCUR_Max", operandIndex.Max.ToString());
-                            SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("TCUR_Min", operandIndex.Min.ToString());
+                            SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("TCUR_Max", operand.Max.ToString());
+                            SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("TCUR_Min", operand.Min.ToString());
                         }
                     }
                 }
-                if (operandIndex.Type == ZENRIZA.Editors.TDE.ToleranceOperandType.TIRR)
+                if (operand.Type == ZENRIZA.Editors.TDE.ToleranceOperandType.TIRR)
                 {
 
-                    if (operandIndex.Param1 == SurfaceNumber)
+                    if (operand.Param1 == SurfaceNumber)
                     {
                         if (!SurfaceListDict[EachSurface][RightNLeftSurfaces].ContainsKey("3/irregularityTIRR_Nominal(irregualrity)"))
                         {
-                            SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("3/irregularityTIRR_Nominal(irregualrity)", operandIndex.Nominal.ToString());
-                            SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("3/irregularityTIRR_Max(irregualrity)", (operandIndex.Max - operandIndex.Min).ToString());
-                            SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("3/irregularityTIRR_Min(irregualrity)", operandIndex.Min.ToString());
+                            SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("3/irregularityTIRR_Nominal(irregualrity)", operand.Nominal.ToString());
+                            SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("3/irregularityTIRR_Max(irregualrity)", (operand.Max - operand.Min).ToString());
+                            SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("3/irregularityTIRR_Min(irregualrity)", operand.Min.ToString());
                         }
                     }
                 }
-                if (operandIndex.Type == ZENRIZA.Editors.TDE.ToleranceOperandType.TFRN)
+                if (operand.Type == ZENRIZA.Editors.TDE.ToleranceOperandType.TFRN)
                 {
 
-                    if (operandIndex.Param1 == SurfaceNumber)
+                    if (operand.Param1 == SurfaceNumber)
                     {
                         if (!SurfaceListDict[EachSurface][RightNLeftSurfaces].ContainsKey("3/irregularityTFRN_Nominal"))
                         {
-                            SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("3/irregularityTFRN_Nominal", operandIndex.Nominal.ToString());
-                            SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("3/irregularityTFRN_Max", (operandIndex.Max - operandIndex.Min).ToString());
-                            SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("3/irregularityTFRN_Min", operandIndex.Min.ToString());
+                            SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("3/irregularityTFRN_Nominal", operand.Nominal.ToString());
+                            SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("3/irregularityTFRN_Max", (operand.Max - operand.Min).ToString());
+                            SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("3/irregularityTFRN_Min", operand.Min.ToString());
                         }
                     }
                 }
-                if (operandIndex.Type == ZENRIZA.Editors.TDE.ToleranceOperandType.TTHI)
+                if (operand.Type == ZENRIZA.Editors.TDE.ToleranceOperandType.TTHI)
                 {
 
-                    if (operandIndex.Param1 == SurfaceNumber)
+                    if (operand.Param1 == SurfaceNumber)
                     {
                         if (!SurfaceListDict[EachSurface][RightNLeftSurfaces].ContainsKey("centerThickness(TTHI_Nominal(mm))"))
                         {
                             // TTHI keeps only the nominal and the width. WriteJSONFile needs both
                             // keys to write the center thickness.
-                            SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("centerThickness(TTHI_Nominal(mm))", operandIndex.Nominal.ToString());
-                            SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("centerThicknessTolerance(TTHI_Max(mm))", (operandIndex.Max - operandIndex.Min).ToString());
+                            SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("centerThickness(TTHI_Nominal(mm))", operand.Nominal.ToString());
+                            SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("centerThicknessTolerance(TTHI_Max(mm))", (operand.Max - operand.Min).ToString());
                         }
                     }
                 }
-                if (operandIndex.Type == ZENRIZA.Editors.TDE.ToleranceOperandType.TABB)
+                if (operand.Type == ZENRIZA.Editors.TDE.ToleranceOperandType.TABB)
                 {
 
-                    if (operandIndex.Param1 == SurfaceNumber)
+                    if (operand.Param1 == SurfaceNumber)
                     {
                         if (!SurfaceListDict[EachSurface][RightNLeftSurfaces].ContainsKey("TABB_Nominal"))
                         {
-                            SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("TABB_Nominal", operandIndex.Nominal.ToString());
-                            SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("TABB_Max", (operandIndex.Max - operandIndex.Min).ToString());
-                            SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("TABB_Min", operandIndex.Min.ToString());
+                            SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("TABB_Nominal", operand.Nominal.ToString());
+                            SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("TABB_Max", (operand.Max - operand.Min).ToString());
+                            SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("TABB_Min", operand.Min.ToString());
                         }
                     }
                 }
-                if (operandIndex.Type == ZENRIZA.Editors.TDE.ToleranceOperandType.TIND)
+                if (operand.Type == ZENRIZA.Editors.TDE.ToleranceOperandType.TIND)
                 {
 
-                    if (operandIndex.Param1 == SurfaceNumber)
+                    if (operand.Param1 == SurfaceNumber)
                     {
                         if (!SurfaceListDict[EachSurface][RightNLeftSurfaces].ContainsKey("Index(TIND_Nominal)"))
                         {
-                            SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("Index(TIND_Nominal)", operandIndex.Nominal.ToString());
-                            SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("Index_Tolerance(TIND_Max)", (operandIndex.Max - operandIndex.Min).ToString());
+                            SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("Index(TIND_Nominal)", operand.Nominal.ToString());
+                            SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("Index_Tolerance(TIND_Max)", (operand.Max - operand.Min).ToString());
                         }
                     }
                 }
-                if (operandIndex.Type == ZENRIZA.Editors.TDE.ToleranceOperandType.TEZI)
+                if (operand.Type == ZENRIZA.Editors.TDE.ToleranceOperandType.TEZI)
                 {
 
-                    if (operandIndex.Param1 == SurfaceNumber)
+                    if (operand.Param1 == SurfaceNumber)
                     {
                         if (!SurfaceListDict[EachSurface][RightNLeftSurfaces].ContainsKey("TEZI_Nominal"))
                         {
-                            SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("TEZI_Nominal", operandIndex.Nominal.ToString());
-                            SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("TEZI_Max", (operandIndex.Max - operandIndex.Min).ToString());
-                            SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("TEZI_Min", operandIndex.Min.ToString());
+                            SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("TEZI_Nominal", operand.Nominal.ToString());
+                            SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("TEZI_Max", (operand.Max - operand.Min).ToString());
+                            SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("TEZI_Min", operand.Min.ToString());
                         }
                     }
                 }
-                if (operandIndex.Type == ZENRIZA.Editors.TDE.ToleranceOperandType.TSDI)
+                if (operand.Type == ZENRIZA.Editors.TDE.ToleranceOperandType.TSDI)
                 {
 
-                    if (operandIndex.Param1 == SurfaceNumber)
+                    if (operand.Param1 == SurfaceNumber)
                     {
                         if (!SurfaceListDict[EachSurface][RightNLeftSurfaces].ContainsKey("TSDI_Nominal"))
                         {
-                            SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("TSDI_Nominal", operandIndex.Nominal.ToString());
-                            SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("TSDI_Max", (operandIndex.Max - operandIndex.Min).ToString());
-                            SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("TSDI_Min", operandIndex.Min.ToString());
+                            SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("TSDI_Nominal", operand.Nominal.ToString());
+                            SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("TSDI_Max", (operand.Max - operand.Min).ToString());
+                            SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("TSDI_Min", operand.Min.ToString());
                         }
                     }
                 }
                 // Element tilt and decenter operands (TETX, TETY, TEDX, TEDY) are read only for
                 // non-Standard surfaces. They are taken only from rows whose Param1 and Param2
                 // both equal this surface.
-                if (operandIndex.Type == ZENRIZA.Editors.TDE.ToleranceOperandType.TETX && TheSystem.LDE.GetSurfaceAt(SurfaceNumber).Type != ZENRIZA.Editors.LDE.SurfaceType.Standard)
+                if (operand.Type == ZENRIZA.Editors.TDE.ToleranceOperandType.TETX && TheSystem.LDE.GetSurfaceAt(SurfaceNumber).Type != ZENRIZA.Editors.LDE.SurfaceType.Standard)
                 {
 
-                    if (operandIndex.Param1 == SurfaceNumber)
+                    if (operand.Param1 == SurfaceNumber)
                     {
-                        if (operandIndex.Param2 == SurfaceNumber)
+                        if (operand.Param2 == SurfaceNumber)
                         {
                             if (!SurfaceListDict[EachSurface][RightNLeftSurfaces].ContainsKey("Tilt_X(TETX_Nominal(arc_min))"))
                             {
                                 // Multiplying by 60 converts to the arc-minute unit named in the
                                 // key. Example: Max 0.1 and Min -0.1 store a width of 12.
-                                SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("Tilt_X(TETX_Nominal(arc_min))", (operandIndex.Nominal * 60).ToString());
-                                SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("Tilt_X(TETX_Max(arc_min))", ((operandIndex.Max * 60) - (operandIndex.Min * 60)).ToString());
+                                SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("Tilt_X(TETX_Nominal(arc_min))", (operand.Nominal * 60).ToString());
+                                SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("Tilt_X(TETX_Max(arc_min))", ((operand.Max * 60) - (operand.Min * 60)).ToString());
                             }
                         }
                     }
                 }
-                if (operandIndex.Type == ZENRIZA.Editors.TDE.ToleranceOperandType.TETY && TheSystem.LDE.GetSurfaceAt(SurfaceNumber).Type != ZENRIZA.Editors.LDE.SurfaceType.Standard)
+                if (operand.Type == ZENRIZA.Editors.TDE.ToleranceOperandType.TETY && TheSystem.LDE.GetSurfaceAt(SurfaceNumber).Type != ZENRIZA.Editors.LDE.SurfaceType.Standard)
                 {
 
-                    if (operandIndex.Param1 == SurfaceNumber)
+                    if (operand.Param1 == SurfaceNumber)
                     {
-                        if (operandIndex.Param2 == SurfaceNumber)
+                        if (operand.Param2 == SurfaceNumber)
                         {
                             if (!SurfaceListDict[EachSurface][RightNLeftSurfaces].ContainsKey("Tilt_Y(TETY_Nominal(arc_min))"))
                             {
-                                SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("Tilt_Y(TETY_Nominal(arc_min))", (operandIndex.Nominal * 60).ToString());
-                                SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("Tilt_Y(TETY_Max(arc_min))", ((operandIndex.Max * 60) - (operandIndex.Min * 60)).ToString());
-                                SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("TETY_Min", operandIndex.Min.ToString());
+                                SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("Tilt_Y(TETY_Nominal(arc_min))", (operand.Nominal * 60).ToString());
+                                SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("Tilt_Y(TETY_Max(arc_min))", ((operand.Max * 60) - (operand.Min * 60)).ToString());
+                                SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("TETY_Min", operand.Min.ToString());
                             }
                         }
                     }
                 }
-                if (operandIndex.Type == ZENRIZA.Editors.TDE.ToleranceOperandType.TEDX && TheSystem.LDE.GetSurfaceAt(SurfaceNumber).Type != ZENRIZA.Editors.LDE.SurfaceType.Standard)
+                if (operand.Type == ZENRIZA.Editors.TDE.ToleranceOperandType.TEDX && TheSystem.LDE.GetSurfaceAt(SurfaceNumber).Type != ZENRIZA.Editors.LDE.SurfaceType.Standard)
                 {
-                    if (operandIndex.Param1 == SurfaceNumber)
+                    if (operand.Param1 == SurfaceNumber)
                     {
-                        if (operandIndex.Param2 == SurfaceNumber)
+                        if (operand.Param2 == SurfaceNumber)
                         {
                             if (!SurfaceListDict[EachSurface][RightNLeftSurfaces].ContainsKey("Decenter_X(TEDX_Nominal(arc_min))"))
                             {
                                 // TEDX and TEDY are stored without the factor of 60 used for the
                                 // tilts.
-                                SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("Decenter_X(TEDX_Nominal(arc_min))", operandIndex.Nominal.ToString());
-                                SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("Decenter_X(TEDX_Max(arc_min))", (operandIndex.Max - operandIndex.Min).ToString());
+                                SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("Decenter_X(TEDX_Nominal(arc_min))", operand.Nominal.ToString());
+                                SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("Decenter_X(TEDX_Max(arc_min))", (operand.Max - operand.Min).ToString());
                             }
                         }
                     }
                 }
-                if (operandIndex.Type == ZENRIZA.Editors.TDE.ToleranceOperandType.TEDY && TheSystem.LDE.GetSurfaceAt(SurfaceNumber).Type != ZENRIZA.Editors.LDE.SurfaceType.Standard)
+                if (operand.Type == ZENRIZA.Editors.TDE.ToleranceOperandType.TEDY && TheSystem.LDE.GetSurfaceAt(SurfaceNumber).Type != ZENRIZA.Editors.LDE.SurfaceType.Standard)
                 {
-                    if (operandIndex.Param1 == SurfaceNumber)
+                    if (operand.Param1 == SurfaceNumber)
                     {
-                        if (operandIndex.Param2 == SurfaceNumber)
+                        if (operand.Param2 == SurfaceNumber)
                         {
                             if (!SurfaceListDict[EachSurface][RightNLeftSurfaces].ContainsKey("Decenter_Y(TEDY_Nominal(arc_min))"))
                             {
-                                SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("Decenter_Y(TEDY_Nominal(arc_min))", operandIndex.Nominal.ToString());
-                                SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("Decenter_Y(TEDY_Max(arc_min))", (operandIndex.Max - operandIndex.Min).ToString());
-                                SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("TEDY_Min", operandIndex.Min.ToString());
+                                SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("Decenter_Y(TEDY_Nominal(arc_min))", operand.Nominal.ToString());
+                                SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("Decenter_Y(TEDY_Max(arc_min))", (operand.Max - operand.Min).ToString());
+                                SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("TEDY_Min", operand.Min.ToString());
                             }
                         }
                     }
@@ -901,95 +892,95 @@ namespace CyvoVan
                 // never both.
                 if (TheSystem.LDE.GetSurfaceAt(SurfaceNumber).Type == ZENRIZA.Editors.LDE.SurfaceType.Standard)
                 {
-                    if (operandIndex.Type == ZENRIZA.Editors.TDE.ToleranceOperandType.TIRX)
+                    if (operand.Type == ZENRIZA.Editors.TDE.ToleranceOperandType.TIRX)
                     {
 
-                        if (operandIndex.Param1 == SurfaceNumber)
+                        if (operand.Param1 == SurfaceNumber)
                         {
                             if (!SurfaceListDict[EachSurface][RightNLeftSurfaces].ContainsKey("TIRX_Nominal"))
                             {
                                 // TIRX and TIRY scale the nominal, the width and Min by 60.
-                                SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("TIRX_Nominal", (operandIndex.Nominal * 60).ToString());
-                                SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("TIRX_Max", ((operandIndex.Max * 60) - (operandIndex.Min * 60)).ToString());
-                                SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("TIRX_Min", (operandIndex.Min * 60).ToString());
+                                SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("TIRX_Nominal", (operand.Nominal * 60).ToString());
+                                SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("TIRX_Max", ((operand.Max * 60) - (operand.Min * 60)).ToString());
+                                SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("TIRX_Min", (operand.Min * 60).ToString());
                             }
                         }
                     }
 
-                    if (operandIndex.Type == ZENRIZA.Editors.TDE.ToleranceOperandType.TIRY)
+                    if (operand.Type == ZENRIZA.Editors.TDE.ToleranceOperandType.TIRY)
                     {
 
-                        if (operandIndex.Param1 == SurfaceNumber)
+                        if (operand.Param1 == SurfaceNumber)
                         {
                             if (!SurfaceListDict[EachSurface][RightNLeftSurfaces].ContainsKey("TIRY_Nominal"))
                             {
-                                SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("TIRY_Nominal", (operandIndex.Nominal * 60).ToString());
-                                SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("TIRY_Max", ((operandIndex.Max * 60) - (operandIndex.Min * 60)).ToString());
-                                SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("TIRY_Min", (operandIndex.Min * 60).ToString());
+                                SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("TIRY_Nominal", (operand.Nominal * 60).ToString());
+                                SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("TIRY_Max", ((operand.Max * 60) - (operand.Min * 60)).ToString());
+                                SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("TIRY_Min", (operand.Min * 60).ToString());
                             }
                         }
                     }
-                    if (operandIndex.Type == ZENRIZA.Editors.TDE.ToleranceOperandType.TSDX)
+                    if (operand.Type == ZENRIZA.Editors.TDE.ToleranceOperandType.TSDX)
                     {
 
-                        if (operandIndex.Param1 == SurfaceNumber)
+                        if (operand.Param1 == SurfaceNumber)
                         {
                             // TSDX, TSDY, TSTX and TSTY also require Param2 to equal this surface.
-                            if (operandIndex.Param2 == SurfaceNumber)
+                            if (operand.Param2 == SurfaceNumber)
                             {
                                 if (!SurfaceListDict[EachSurface][RightNLeftSurfaces].ContainsKey("4/L(Lateral/Decenter)TSDX_Nominal"))
                                 {
-                                    SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("4/L(Lateral/Decenter)TSDX_Nominal", operandIndex.Nominal.ToString());
-                                    SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("4/L(Lateral/Decenter)TSDX_Max", (operandIndex.Max - operandIndex.Min).ToString());
-                                    SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("4/L(Lateral/Decenter)TSDX_Min", operandIndex.Min.ToString());
+                                    SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("4/L(Lateral/Decenter)TSDX_Nominal", operand.Nominal.ToString());
+                                    SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("4/L(Lateral/Decenter)TSDX_Max", (operand.Max - operand.Min).ToString());
+                                    SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("4/L(Lateral/Decenter)TSDX_Min", operand.Min.ToString());
                                 }
                             }
                         }
                     }
-                    if (operandIndex.Type == ZENRIZA.Editors.TDE.ToleranceOperandType.TSDY)
+                    if (operand.Type == ZENRIZA.Editors.TDE.ToleranceOperandType.TSDY)
                     {
 
-                        if (operandIndex.Param1 == SurfaceNumber)
+                        if (operand.Param1 == SurfaceNumber)
                         {
-                            if (operandIndex.Param2 == SurfaceNumber)
+                            if (operand.Param2 == SurfaceNumber)
                             {
                                 if (!SurfaceListDict[EachSurface][RightNLeftSurfaces].ContainsKey("4/L(Lateral/Decenter)TSDY_Nominal"))
                                 {
-                                    SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("4/L(Lateral/Decenter)TSDY_Nominal", operandIndex.Nominal.ToString());
-                                    SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("4/L(Lateral/Decenter)TSDY_Max", (operandIndex.Max - operandIndex.Min).ToString());
-                                    SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("4/L(Lateral/Decenter)TSDY_Min", operandIndex.Min.ToString());
+                                    SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("4/L(Lateral/Decenter)TSDY_Nominal", operand.Nominal.ToString());
+                                    SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("4/L(Lateral/Decenter)TSDY_Max", (operand.Max - operand.Min).ToString());
+                                    SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("4/L(Lateral/Decenter)TSDY_Min", operand.Min.ToString());
                                 }
                             }
                         }
                     }
-                    if (operandIndex.Type == ZENRIZA.Editors.TDE.ToleranceOperandType.TSTX)
+                    if (operand.Type == ZENRIZA.Editors.TDE.ToleranceOperandType.TSTX)
                     {
 
-                        if (operandIndex.Param1 == SurfaceNumber)
+                        if (operand.Param1 == SurfaceNumber)
                         {
-                            if (operandIndex.Param2 == SurfaceNumber)
+                            if (operand.Param2 == SurfaceNumber)
                             {
                                 if (!SurfaceListDict[EachSurface][RightNLeftSurfaces].ContainsKey("4/S(tilt)TSTX_Nominal(arc_min)"))
                                 {
-                                    SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("4/S(tilt)TSTX_Nominal(arc_min)", (operandIndex.Nominal * 60).ToString());
-                                    SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("4/S(tilt)TSTX_Max(arc_min)", ((operandIndex.Max * 60) - (operandIndex.Min * 60)).ToString());
-                                    SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("4/S(tilt)TSTX_Min", operandIndex.Min.ToString());
+                                    SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("4/S(tilt)TSTX_Nominal(arc_min)", (operand.Nominal * 60).ToString());
+                                    SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("4/S(tilt)TSTX_Max(arc_min)", ((operand.Max * 60) - (operand.Min * 60)).ToString());
+                                    SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("4/S(tilt)TSTX_Min", operand.Min.ToString());
                                 }
                             }
                         }
                     }
-                    if (operandIndex.Type == ZENRIZA.Editors.TDE.ToleranceOperandType.TSTY)
+                    if (operand.Type == ZENRIZA.Editors.TDE.ToleranceOperandType.TSTY)
                     {
 
-                        if (operandIndex.Param1 == SurfaceNumber)
+                        if (operand.Param1 == SurfaceNumber)
                         {
-                            if (operandIndex.Param2 == SurfaceNumber)
+                            if (operand.Param2 == SurfaceNumber)
                             {
                                 if (!SurfaceListDict[EachSurface][RightNLeftSurfaces].ContainsKey("4/S(tilt)TSTY_Nominal(arc_min)"))
                                 {
-                                    SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("4/S(tilt)TSTY_Nominal(arc_min)", (operandIndex.Nominal * 60).ToString());
-                                    SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("4/S(tilt)TSTY_Max(arc_min)", ((operandIndex.Max * 60) - (operandIndex.Min * 60)).ToString());
-                                    SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("4/S(tilt)TSTY_Min(arc_min)", operandIndex.Min.ToString());
+                                    SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("4/S(tilt)TSTY_Nominal(arc_min)", (operand.Nominal * 60).ToString());
+                                    SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("4/S(tilt)TSTY_Max(arc_min)", ((operand.Max * 60) - (operand.Min * 60)).ToString());
+                                    SurfaceListDict[EachSurface][RightNLeftSurfaces].Add("4/S(tilt)TSTY_Min(arc_min)", operand.Min.ToString());
                                 }
                             }
                         }
@@ -1039,36 +1030,35 @@ namespace CyvoVan
                     // one surface type, e.g. "DralaNia A sphCC". A lens is named after both types,
                     // e.g. "DralaNia A sphCX_sphCC".
                     var getName = SurfaceListDict[EachSurface]["LeftSurface"].ElementAt(2);
-                    if (getName.Value.ToString() == "MIRROR")
+                    if (getName.Value == "MIRROR")
                     {
                         getName = SurfaceListDict[EachSurface]["LeftSurface"].ElementAt(1);
-                        var valueReceiving = getName.Value.ToString();
+                        var valueReceiving = getName.Value;
                         var nameOfProduct = "DralaNia A " + valueReceiving;
                         expObj.name = nameOfProduct;
                     }
                     else
                     {
                         getName = SurfaceListDict[EachSurface]["LeftSurface"].ElementAt(1);
-                        var valueReceivingLeft = getName.Value.ToString();
+                        var valueReceivingLeft = getName.Value;
                         getName = SurfaceListDict[EachSurface]["RightSurface"].ElementAt(1);
-                        var valueReceivingRight = getName.Value.ToString();
+                        var valueReceivingRight = getName.Value;
                         var nameOfProduct = "DralaNia A " + valueReceivingLeft + "_" + valueReceivingRight;
                         expObj.name = nameOfProduct;
                     }
 
-                    expObj.materialName = SurfaceListDict[EachSurface]["LeftSurface"].ElementAt(2).Value.ToString(); /// sets the material as the left surface in the dictionary. 
-                    expObj.lenseDiameter = SurfaceListDict[EachSurface]["LeftSurface"]["MechlenseDiameterL"].ToString(); /// gets the lens diameter from the lens data editor.
+                    expObj.materialName = SurfaceListDict[EachSurface]["LeftSurface"].ElementAt(2).Value; /// sets the material as the left surface in the dictionary. 
+                    expObj.lenseDiameter = SurfaceListDict[EachSurface]["LeftSurface"]["MechlenseDiameterL"]; /// gets the lens diameter from the lens data editor.
 
                     // A mirror gets no center thickness or diameter tolerance, only a warning
                     // line.
                     var materialOfProduct = SurfaceListDict[EachSurface]["LeftSurface"].ElementAt(2);
-                    if (materialOfProduct.Value.ToString() == "MIRROR")
+                    if (materialOfProduct.Value == "MIRROR")
                     {
-                        List<string> forReflectiveLenseType = ErrorList;
                         var delayMessage = "The material is MIRROR for the surface number ";
                         var surfaceIdentifier = SurfaceListDict[EachSurface]["LeftSurface"].ElementAt(0);
-                        var getSurfaceNumber = surfaceIdentifier.Value.ToString();
-                        forReflectiveLenseType.Add(delayMessage + getSurfaceNumber + "; thickness is controlled in the Draw property of the surface and cannot be toleranced.");
+                        var getSurfaceNumber = surfaceIdentifier.Value;
+                        ErrorList.Add(delayMessage + getSurfaceNumber + "; thickness is controlled in the Draw property of the surface and cannot be toleranced.");
                     }
                     else
                     {
@@ -1080,31 +1070,29 @@ namespace CyvoVan
                             // Parsing the stored text works because it was written and is read in
                             // the same culture.
                             expObj.centerThickness = System.Math.Abs(float.Parse(SurfaceListDict[EachSurface]["LeftSurface"]["centerThickness(TTHI_Nominal(mm))"])).ToString();
-                            expObj.centerThicknessTolerance = SurfaceListDict[EachSurface]["LeftSurface"]["centerThicknessTolerance(TTHI_Max(mm))"].ToString();
+                            expObj.centerThicknessTolerance = SurfaceListDict[EachSurface]["LeftSurface"]["centerThicknessTolerance(TTHI_Max(mm))"];
                         }
                         else
                         {
                             /// TTHI operand is used for calculating the center thickness tolerance
-                            List<string> forMissingToleranceInput = ErrorList;
-                            var delayMessage = "In the Tolerance Data Editor, the TTHI operand is missing for the surface number ";
+                            var messagePrefix = "In the Tolerance Data Editor, the TTHI operand is missing for the surface number ";
                             var surfaceIdentifier = SurfaceListDict[EachSurface]["LeftSurface"].ElementAt(0);
-                            var getSurfaceNumber = surfaceIdentifier.Value.ToString();
-                            forMissingToleranceInput.Add(delayMessage + getSurfaceNumber + "; this operand is used to calculate the center thickness tolerance. ");
+                            var getSurfaceNumber = surfaceIdentifier.Value;
+                            ErrorList.Add(messagePrefix + getSurfaceNumber + "; this operand is used to calculate the center thickness tolerance. ");
                         }
                         if (SurfaceListDict[EachSurface]["LeftSurface"].ContainsKey("TSDI_Nominal") && SurfaceListDict[EachSurface]["LeftSurface"].ContainsKey("TSDI_Max"))
                         {
                             // This value is a float, so it is serialized as a JSON number while
                             // the other product fields are strings.
-                            expObj.diameterTolerance = System.Math.Abs(float.Parse(SurfaceListDict[EachSurface]["LeftSurface"]["TSDI_Max"].ToString()));
+                            expObj.diameterTolerance = System.Math.Abs(float.Parse(SurfaceListDict[EachSurface]["LeftSurface"]["TSDI_Max"]));
                         }
                         else
                         {
                             /// TSDI operand is used to calculate the diameter tolerance.
-                            List<string> forMissingToleranceInput = ErrorList;
-                            var delayMessage = "In the Tolerance Data Editor, the TSDI operand is missing for the surface number ";
+                            var messagePrefix = "In the Tolerance Data Editor, the TSDI operand is missing for the surface number ";
                             var surfaceIdentifier = SurfaceListDict[EachSurface]["LeftSurface"].ElementAt(0);
-                            var getSurfaceNumber = surfaceIdentifier.Value.ToString();
-                            forMissingToleranceInput.Add(delayMessage + getSurfaceNumber + "; this operand is used to calculate the diameter tolerance. ");
+                            var getSurfaceNumber = surfaceIdentifier.Value;
+                            ErrorList.Add(messagePrefix + getSurfaceNumber + "; this operand is used to calculate the diameter tolerance. ");
                         }
                     }
 
@@ -1141,8 +1129,8 @@ namespace CyvoVan
                         {
                             // Any other type, such as EvenAspheric, is written unchanged into both
                             // lists.
-                            shape.Add(getSurfaceType.Value.ToString());
-                            geometry.Add(getSurfaceType.Value.ToString());
+                            shape.Add(getSurfaceType.Value);
+                            geometry.Add(getSurfaceType.Value);
                         }
                     }
 
@@ -1153,17 +1141,17 @@ namespace CyvoVan
                     var powerList = new List<string>(2);
 
                     var lensMaterial = SurfaceListDict[EachSurface]["LeftSurface"].ElementAt(2);
-                    if (lensMaterial.Value.ToString() == "MIRROR")
+                    if (lensMaterial.Value == "MIRROR")
                     {
-                        clearApertureList.Add(SurfaceListDict[EachSurface]["LeftSurface"]["lenseDiameterL"].ToString());
+                        clearApertureList.Add(SurfaceListDict[EachSurface]["LeftSurface"]["lenseDiameterL"]);
                         // numberOfSides is written as text: "1" for a mirror, "2" for a lens.
-                        expObj.numberOfSides = 1.ToString();
+                        expObj.numberOfSides = "1";
                     }
                     else
                     {
-                        clearApertureList.Add(SurfaceListDict[EachSurface]["LeftSurface"]["lenseDiameterL"].ToString());
-                        clearApertureList.Add(SurfaceListDict[EachSurface]["RightSurface"]["lenseDiameterR"].ToString());
-                        expObj.numberOfSides = 2.ToString();
+                        clearApertureList.Add(SurfaceListDict[EachSurface]["LeftSurface"]["lenseDiameterL"]);
+                        clearApertureList.Add(SurfaceListDict[EachSurface]["RightSurface"]["lenseDiameterR"]);
+                        expObj.numberOfSides = "2";
                     }
 
                     var surfaceRadius = new List<string>(2);
@@ -1183,8 +1171,7 @@ namespace CyvoVan
                             continue;
                         }
 
-                        var getLeftSurfaceType = SurfaceListDict[EachSurface][RightNLeftSurfaces].ElementAt(1);
-                        if (getLeftSurfaceType.Value.Equals("EvenAspheric") || getLeftSurfaceType.Value.Equals("ExtendedAsphere") || getLeftSurfaceType.Value.Equals("ExtendedOddAsphere"))
+                        if (getSurfaceType.Value.Equals("EvenAspheric") || getSurfaceType.Value.Equals("ExtendedAsphere") || getSurfaceType.Value.Equals("ExtendedOddAsphere"))
                         {
                             AsphericSurfaceTilt(SurfaceListDict, RightNLeftSurfaces, EachSurface, decenterList, ErrorList);
                         }
@@ -1273,16 +1260,16 @@ namespace CyvoVan
                     // one coated side gets both sides, with an uncoated side as "". A lens with
                     // neither gets ["None", "None"]. An uncoated mirror matches none of these and
                     // gets no coatingType field.
-                    if (surfaceMaterial.Value.ToString() == "MIRROR" && SurfaceListDict[EachSurface]["LeftSurface"]["coatingTypeL"] != "")
+                    if (surfaceMaterial.Value == "MIRROR" && SurfaceListDict[EachSurface]["LeftSurface"]["coatingTypeL"] != "")
                     {
                         List<string> forReflectiveLenseType = lenseType;
-                        forReflectiveLenseType.Add(SurfaceListDict[EachSurface]["LeftSurface"]["coatingTypeL"].ToString());
+                        forReflectiveLenseType.Add(SurfaceListDict[EachSurface]["LeftSurface"]["coatingTypeL"]);
                         expObj.coatingType = forReflectiveLenseType;
                     }
                     else
                     {
                         surfaceMaterial = SurfaceListDict[EachSurface]["LeftSurface"].ElementAt(2);
-                        if (surfaceMaterial.Value.ToString() != "MIRROR")
+                        if (surfaceMaterial.Value != "MIRROR")
                         {
                             if (SurfaceListDict[EachSurface]["LeftSurface"]["coatingTypeL"] != "" || SurfaceListDict[EachSurface]["RightSurface"]["coatingTypeR"] != "")
                             {
@@ -1327,7 +1314,7 @@ namespace CyvoVan
         public static void ForSurfaceRadius(Dictionary<string, Dictionary<string, Dictionary<string, string>>> SurfaceListDict, List<string> surfaceRadiusList, string EachSurface)
         {
             var materialSurface = SurfaceListDict[EachSurface]["LeftSurface"].ElementAt(2);
-            if (materialSurface.Value.ToString() == "MIRROR")
+            if (materialSurface.Value == "MIRROR")
             {
                 // A mirror contributes one radius and no empty entry.
                 surfaceRadiusList.Add(float.Parse(SurfaceListDict[EachSurface]["LeftSurface"]["surfaceRadius"]).ToString());
@@ -1361,8 +1348,8 @@ namespace CyvoVan
             {
                 // float.Parse narrows the stored double to single precision before it is written
                 // back as text.
-                float surfaceRadiusLeft = float.Parse(SurfaceListDict[EachSurface]["LeftSurface"]["surfaceRadius"].ToString());
-                float surfaceRadiusRight = float.Parse(SurfaceListDict[EachSurface]["RightSurface"]["surfaceRadius"].ToString());
+                float surfaceRadiusLeft = float.Parse(SurfaceListDict[EachSurface]["LeftSurface"]["surfaceRadius"]);
+                float surfaceRadiusRight = float.Parse(SurfaceListDict[EachSurface]["RightSurface"]["surfaceRadius"]);
                 surfaceRadiusList.Add(surfaceRadiusLeft.ToString());
                 surfaceRadiusList.Add(surfaceRadiusRight.ToString());
             }
@@ -1384,28 +1371,27 @@ namespace CyvoVan
             // irregularity again prefers TEZI over TIRR. Each missing operand adds its own line to
             // ErrorList, so one side can add two lines.
             var materialSurface = SurfaceListDict[EachSurface]["LeftSurface"].ElementAt(2);
-            if (materialSurface.Value.ToString() == "MIRROR")
+            if (materialSurface.Value == "MIRROR")
             {
                 if (SurfaceListDict[EachSurface]["LeftSurface"].ContainsKey("TEZI_Max"))
                 {
-                    irregularityListS.Add(SurfaceListDict[EachSurface]["LeftSurface"]["TEZI_Max"].ToString());
+                    irregularityListS.Add(SurfaceListDict[EachSurface]["LeftSurface"]["TEZI_Max"]);
                     return;
                 }
                 else if (SurfaceListDict[EachSurface]["LeftSurface"].ContainsKey("3/irregularityTIRR_Nominal(irregualrity)"))
                 {
                     // Presence is tested on the TIRR nominal key but the width key is read.
                     // ReadThroughEachSurface always adds the two together.
-                    irregularityListS.Add(SurfaceListDict[EachSurface]["LeftSurface"]["3/irregularityTIRR_Max(irregualrity)"].ToString());
+                    irregularityListS.Add(SurfaceListDict[EachSurface]["LeftSurface"]["3/irregularityTIRR_Max(irregualrity)"]);
                     return;
                 }
                 else
                 {
                     /// TIRR operand is used to calculate surface irregularity. TIRR Represents Irregularity (fringes, interferometric). 
-                    List<string> forMissingToleranceInput = ErrorList;
-                    var delayMessage = "In the Tolerance Data Editor, the TIRR operand is missing for the surface number ";
+                    var messagePrefix = "In the Tolerance Data Editor, the TIRR operand is missing for the surface number ";
                     var surfaceIdentifier = SurfaceListDict[EachSurface]["LeftSurface"].ElementAt(0);
-                    var getSurfaceNumber = surfaceIdentifier.Value.ToString();
-                    forMissingToleranceInput.Add(delayMessage + getSurfaceNumber + "; this operand is used to calculate the tolerance on surface irregularity. ");
+                    var getSurfaceNumber = surfaceIdentifier.Value;
+                    ErrorList.Add(messagePrefix + getSurfaceNumber + "; this operand is used to calculate the tolerance on surface irregularity. ");
                     return;
                 }
             }
@@ -1418,45 +1404,42 @@ namespace CyvoVan
                     // With two sides they line up left then right only when both sides have it.
                     if (SurfaceListDict[EachSurface][value].ContainsKey("3/irregularityTFRN_Max"))
                     {
-                        powerListS.Add(SurfaceListDict[EachSurface][value]["3/irregularityTFRN_Max"].ToString());
+                        powerListS.Add(SurfaceListDict[EachSurface][value]["3/irregularityTFRN_Max"]);
                     }
                     else
                     {
                         /// TFRN operator is used to calculate the surface power. TFRN represents Fringes, the radius of the surface in interferometer fringes (across All Surfaces). 
-                        List<string> forMissingToleranceInput = ErrorList;
-                        var delayMessage = "In the Tolerance Data Editor, the TFRN operand is missing for the surface number ";
+                        var messagePrefix = "In the Tolerance Data Editor, the TFRN operand is missing for the surface number ";
                         var surfaceIdentifier = SurfaceListDict[EachSurface][value].ElementAt(0);
-                        var getSurfaceNumber = surfaceIdentifier.Value.ToString();
-                        forMissingToleranceInput.Add(delayMessage + getSurfaceNumber + "; this operand is used to calculate the surface power. ");
+                        var getSurfaceNumber = surfaceIdentifier.Value;
+                        ErrorList.Add(messagePrefix + getSurfaceNumber + "; this operand is used to calculate the surface power. ");
                     }
                     if (SurfaceListDict[EachSurface][value].ContainsKey("TEZI_Max"))
                     {
                         if (SurfaceListDict[EachSurface][value].ContainsKey("TEZI_Max"))
                         {
-                            irregularityListS.Add(SurfaceListDict[EachSurface][value]["TEZI_Max"].ToString());
+                            irregularityListS.Add(SurfaceListDict[EachSurface][value]["TEZI_Max"]);
                         }
                         else
                         {
                             /// TEZI operand is used to calculate tolerance on surface irregularity where TEZI represents Irregularity (fringes, interferometric), the P-V deviation of the surface in interferometer fringes.
-                            List<string> forMissingToleranceInput = ErrorList;
-                            var delayMessage = "In the Tolerance Data Editor, the TEZI operand is missing for the surface number ";
+                            var messagePrefix = "In the Tolerance Data Editor, the TEZI operand is missing for the surface number ";
                             var surfaceIdentifier = SurfaceListDict[EachSurface][value].ElementAt(0);
-                            var getSurfaceNumber = surfaceIdentifier.Value.ToString();
-                            forMissingToleranceInput.Add(delayMessage + getSurfaceNumber + "; this operand is used to calculate the tolerance on surface irregularity (Zernike-based). ");
+                            var getSurfaceNumber = surfaceIdentifier.Value;
+                            ErrorList.Add(messagePrefix + getSurfaceNumber + "; this operand is used to calculate the tolerance on surface irregularity (Zernike-based). ");
                         }
                     }
                     else if (SurfaceListDict[EachSurface][value].ContainsKey("3/irregularityTIRR_Nominal(irregualrity)"))
                     {
-                        irregularityListS.Add(SurfaceListDict[EachSurface][value]["3/irregularityTIRR_Max(irregualrity)"].ToString());
+                        irregularityListS.Add(SurfaceListDict[EachSurface][value]["3/irregularityTIRR_Max(irregualrity)"]);
                     }
                     else
                     {
                         /// TIRR operand is used to calculate surface irregularity. TIRR Represents Irregularity (fringes, interferometric).
-                        List<string> forMissingToleranceInput = ErrorList;
-                        var delayMessage = "In the Tolerance Data Editor, the TIRR operand is missing for the surface number ";
+                        var messagePrefix = "In the Tolerance Data Editor, the TIRR operand is missing for the surface number ";
                         var surfaceIdentifier = SurfaceListDict[EachSurface][value].ElementAt(0);
-                        var getSurfaceNumber = surfaceIdentifier.Value.ToString();
-                        forMissingToleranceInput.Add(delayMessage + getSurfaceNumber + "; this operand is used to calculate the tolerance on surface irregularity. ");
+                        var getSurfaceNumber = surfaceIdentifier.Value;
+                        ErrorList.Add(messagePrefix + getSurfaceNumber + "; this operand is used to calculate the tolerance on surface irregularity. ");
                     }
 
                 }
@@ -1482,7 +1465,7 @@ namespace CyvoVan
             // into the decenter list. If none of these entries exists, nothing is added and no
             // warning line is recorded.
             var surfaceType = SurfaceListDict[EachSurface]["LeftSurface"].ElementAt(2);
-            if (surfaceType.Value.ToString() == "MIRROR")
+            if (surfaceType.Value == "MIRROR")
             {
                 // A mirror reads its left side whatever side is passed, since it has no right
                 // side.
@@ -1492,24 +1475,23 @@ namespace CyvoVan
                     if (SurfaceListDict[EachSurface]["LeftSurface"].ContainsKey("4/S(tilt)TSTX_Nominal(arc_min)"))
                     {
                         ///if surface tilt tolerance is given in X-axis
-                        decenterListS.Add(SurfaceListDict[EachSurface]["LeftSurface"]["4/S(tilt)TSTX_Max(arc_min)"].ToString());
+                        decenterListS.Add(SurfaceListDict[EachSurface]["LeftSurface"]["4/S(tilt)TSTX_Max(arc_min)"]);
                         return;
                     }
                     else if (SurfaceListDict[EachSurface]["LeftSurface"].ContainsKey("4/S(tilt)TSTY_Nominal(arc_min)"))
                     {
 
                         ///if surface tilt tolerance is given in Y-axis
-                        decenterListS.Add(SurfaceListDict[EachSurface]["LeftSurface"]["4/S(tilt)TSTY_Max(arc_min)"].ToString());
+                        decenterListS.Add(SurfaceListDict[EachSurface]["LeftSurface"]["4/S(tilt)TSTY_Max(arc_min)"]);
                         return;
                     }
                     else
                     {
                         /// TSTX or TSTY operand is used to calculate the surface tilt tolerance.
-                        List<string> forMissingToleranceInput = ErrorList;
-                        var delayMessage = "In the Tolerance Data Editor, the TSTX or TSTY operand is missing for the surface number ";
+                        var messagePrefix = "In the Tolerance Data Editor, the TSTX or TSTY operand is missing for the surface number ";
                         var surfaceIdentifier = SurfaceListDict[EachSurface]["LeftSurface"].ElementAt(0);
-                        var getSurfaceNumber = surfaceIdentifier.Value.ToString();
-                        forMissingToleranceInput.Add(delayMessage + getSurfaceNumber + "; this operand is used to calculate the surface tilt tolerance.");
+                        var getSurfaceNumber = surfaceIdentifier.Value;
+                        ErrorList.Add(messagePrefix + getSurfaceNumber + "; this operand is used to calculate the surface tilt tolerance.");
                         return;
                     }
                 }
@@ -1519,23 +1501,22 @@ namespace CyvoVan
                     if (SurfaceListDict[EachSurface]["LeftSurface"].ContainsKey("4/L(Lateral/Decenter)TSDX_Nominal"))
                     {
                         ///if surface decenter tolerance is given in X-axis
-                        decenterListS.Add(SurfaceListDict[EachSurface]["LeftSurface"]["4/L(Lateral/Decenter)TSDX_Max"].ToString());
+                        decenterListS.Add(SurfaceListDict[EachSurface]["LeftSurface"]["4/L(Lateral/Decenter)TSDX_Max"]);
                         return;
                     }
                     else if (SurfaceListDict[EachSurface]["LeftSurface"].ContainsKey("4/L(Lateral/Decenter)TSDY_Nominal"))
                     {
                         ///if surface decenter tolerance is given in Y-axis
-                        decenterListS.Add(SurfaceListDict[EachSurface]["LeftSurface"]["4/L(Lateral/Decenter)TSDY_Max"].ToString());
+                        decenterListS.Add(SurfaceListDict[EachSurface]["LeftSurface"]["4/L(Lateral/Decenter)TSDY_Max"]);
                         return;
                     }
                     else
                     {
                         /// TSDX or TSDY operand is used to calculate the surface decenter tolerance.
-                        List<string> forMissingToleranceInput = ErrorList;
-                        var delayMessage = "In the Tolerance Data Editor, the TSDX or TSDY operand is missing for the surface number ";
+                        var messagePrefix = "In the Tolerance Data Editor, the TSDX or TSDY operand is missing for the surface number ";
                         var surfaceIdentifier = SurfaceListDict[EachSurface]["LeftSurface"].ElementAt(0);
-                        var getSurfaceNumber = surfaceIdentifier.Value.ToString();
-                        forMissingToleranceInput.Add(delayMessage + getSurfaceNumber + "; this operand is used to calculate the surface decenter tolerance for lateral displacement (4/S). ");
+                        var getSurfaceNumber = surfaceIdentifier.Value;
+                        ErrorList.Add(messagePrefix + getSurfaceNumber + "; this operand is used to calculate the surface decenter tolerance for lateral displacement (4/S). ");
                         return;
                     }
                 }
@@ -1545,23 +1526,22 @@ namespace CyvoVan
                     if (SurfaceListDict[EachSurface]["LeftSurface"].Keys.Contains("TIRX_Nominal"))
                     {
                         ///if surface decenter tolerance is given in X-axis
-                        decenterListS.Add(SurfaceListDict[EachSurface]["LeftSurface"]["TIRX_Max"].ToString());
+                        decenterListS.Add(SurfaceListDict[EachSurface]["LeftSurface"]["TIRX_Max"]);
                         return;
                     }
                     else if (SurfaceListDict[EachSurface]["LeftSurface"].Keys.Contains("TIRY_Nominal"))
                     {
                         ///if surface decenter tolerance is given in Y-axis
-                        decenterListS.Add(SurfaceListDict[EachSurface]["LeftSurface"]["TIRY_Max"].ToString());
+                        decenterListS.Add(SurfaceListDict[EachSurface]["LeftSurface"]["TIRY_Max"]);
                         return;
                     }
                     else
                     {
                         /// TIRX tolerance or TIRY tolerance operator are used to calculate the surface decenter.
-                        List<string> forMissingToleranceInput = ErrorList;
-                        var delayMessage = "In the Tolerance Data Editor, the TIRX or TIRY operand is missing for the surface number ";
+                        var messagePrefix = "In the Tolerance Data Editor, the TIRX or TIRY operand is missing for the surface number ";
                         var surfaceIdentifier = SurfaceListDict[EachSurface]["LeftSurface"].ElementAt(0);
-                        var getSurfaceNumber = surfaceIdentifier.Value.ToString();
-                        forMissingToleranceInput.Add(delayMessage + getSurfaceNumber + "; this operand is used to calculate the surface decenter (4/L).");
+                        var getSurfaceNumber = surfaceIdentifier.Value;
+                        ErrorList.Add(messagePrefix + getSurfaceNumber + "; this operand is used to calculate the surface decenter (4/L).");
                         return;
                     }
                 }
@@ -1574,23 +1554,22 @@ namespace CyvoVan
                     if (SurfaceListDict[EachSurface][RightNLeftSurfaces].ContainsKey("4/S(tilt)TSTX_Nominal(arc_min)"))
                     {
                         ///if surface tilt tolerance is given in X-axis
-                        decenterListS.Add(SurfaceListDict[EachSurface][RightNLeftSurfaces]["4/S(tilt)TSTX_Max(arc_min)"].ToString());
+                        decenterListS.Add(SurfaceListDict[EachSurface][RightNLeftSurfaces]["4/S(tilt)TSTX_Max(arc_min)"]);
                         return;
                     }
                     else if (SurfaceListDict[EachSurface][RightNLeftSurfaces].ContainsKey("4/S(tilt)TSTY_Nominal(arc_min)"))
                     {
                         ///if surface tilt tolerance is given in Y-axis
-                        decenterListS.Add(SurfaceListDict[EachSurface][RightNLeftSurfaces]["4/S(tilt)TSTY_Max(arc_min)"].ToString());
+                        decenterListS.Add(SurfaceListDict[EachSurface][RightNLeftSurfaces]["4/S(tilt)TSTY_Max(arc_min)"]);
                         return;
                     }
                     else
                     {
                         /// TSTX or TSTY operand is used to calculate the surface tilt tolerance.
-                        List<string> forMissingToleranceInput = ErrorList;
-                        var delayMessage = "In the Tolerance Data Editor, the TSTX or TSTY operand is missing for the surface number ";
+                        var messagePrefix = "In the Tolerance Data Editor, the TSTX or TSTY operand is missing for the surface number ";
                         var surfaceIdentifier = SurfaceListDict[EachSurface][RightNLeftSurfaces].ElementAt(0);
-                        var getSurfaceNumber = surfaceIdentifier.Value.ToString();
-                        forMissingToleranceInput.Add(delayMessage + getSurfaceNumber + "; this operand is used to calculate the surface tilt tolerance.");
+                        var getSurfaceNumber = surfaceIdentifier.Value;
+                        ErrorList.Add(messagePrefix + getSurfaceNumber + "; this operand is used to calculate the surface tilt tolerance.");
                         return;
                     }
                 }
@@ -1600,23 +1579,22 @@ namespace CyvoVan
                     if (SurfaceListDict[EachSurface][RightNLeftSurfaces].ContainsKey("4/L(Lateral/Decenter)TSDX_Nominal"))
                     {
                         ///if surface decenter tolerance is given in X-axis
-                        decenterListS.Add(SurfaceListDict[EachSurface][RightNLeftSurfaces]["4/L(Lateral/Decenter)TSDX_Max"].ToString());
+                        decenterListS.Add(SurfaceListDict[EachSurface][RightNLeftSurfaces]["4/L(Lateral/Decenter)TSDX_Max"]);
                         return;
                     }
                     else if (SurfaceListDict[EachSurface][RightNLeftSurfaces].ContainsKey("4/L(Lateral/Decenter)TSDY_Nominal"))
                     {
                         ///if surface decenter tolerance is given in Y-axis
-                        decenterListS.Add(SurfaceListDict[EachSurface][RightNLeftSurfaces]["4/L(Lateral/Decenter)TSDY_Max"].ToString());
+                        decenterListS.Add(SurfaceListDict[EachSurface][RightNLeftSurfaces]["4/L(Lateral/Decenter)TSDY_Max"]);
                         return;
                     }
                     else
                     {
                         /// TSDX or TSDY operand is used to calculate the surface decenter tolerance.
-                        List<string> forMissingToleranceInput = ErrorList;
-                        var delayMessage = "In the Tolerance Data Editor, the TSDX or TSDY operand is missing for the surface number ";
+                        var messagePrefix = "In the Tolerance Data Editor, the TSDX or TSDY operand is missing for the surface number ";
                         var surfaceIdentifier = SurfaceListDict[EachSurface][RightNLeftSurfaces].ElementAt(0);
-                        var getSurfaceNumber = surfaceIdentifier.Value.ToString();
-                        forMissingToleranceInput.Add(delayMessage + getSurfaceNumber + "; this operand is used to calculate the surface decenter tolerance for lateral displacement (4/S). ");
+                        var getSurfaceNumber = surfaceIdentifier.Value;
+                        ErrorList.Add(messagePrefix + getSurfaceNumber + "; this operand is used to calculate the surface decenter tolerance for lateral displacement (4/S). ");
                         return;
                     }
                 }
@@ -1626,23 +1604,22 @@ namespace CyvoVan
                     if (SurfaceListDict[EachSurface][RightNLeftSurfaces].Keys.Contains("TIRX_Nominal"))
                     {
                         ///if surface decenter tolerance is given in X-axis
-                        decenterListS.Add(SurfaceListDict[EachSurface][RightNLeftSurfaces]["TIRX_Max"].ToString());
+                        decenterListS.Add(SurfaceListDict[EachSurface][RightNLeftSurfaces]["TIRX_Max"]);
                         return;
                     }
                     else if (SurfaceListDict[EachSurface][RightNLeftSurfaces].Keys.Contains("TIRY_Nominal"))
                     {
                         ///if surface decenter tolerance is given in Y-axis
-                        decenterListS.Add(SurfaceListDict[EachSurface][RightNLeftSurfaces]["TIRY_Max"].ToString());
+                        decenterListS.Add(SurfaceListDict[EachSurface][RightNLeftSurfaces]["TIRY_Max"]);
                         return;
                     }
                     else
                     {
                         /// TIRX tolerance or TIRY tolerance operator are used to calculate the surface decenter.
-                        List<string> forMissingToleranceInput = ErrorList;
-                        var delayMessage = "In the Tolerance Data Editor, the TIRX or TIRY operand is missing for the surface number ";
+                        var messagePrefix = "In the Tolerance Data Editor, the TIRX or TIRY operand is missing for the surface number ";
                         var surfaceIdentifier = SurfaceListDict[EachSurface][RightNLeftSurfaces].ElementAt(0);
-                        var getSurfaceNumber = surfaceIdentifier.Value.ToString();
-                        forMissingToleranceInput.Add(delayMessage + getSurfaceNumber + "; this operand is used to calculate the surface decenter (4/L).");
+                        var getSurfaceNumber = surfaceIdentifier.Value;
+                        ErrorList.Add(messagePrefix + getSurfaceNumber + "; this operand is used to calculate the surface decenter (4/L).");
                         return;
                     }
                 }
@@ -1664,27 +1641,26 @@ namespace CyvoVan
             // The TETX width is preferred over TETY. Both were stored in arc minutes by
             // ReadThroughEachSurface. Without either, a warning line is added and no value.
             var surfaceType = SurfaceListDict[EachSurface]["LeftSurface"].ElementAt(2);
-            if (surfaceType.Value.ToString() == "MIRROR")
+            if (surfaceType.Value == "MIRROR")
             {
                 if (SurfaceListDict[EachSurface]["LeftSurface"].ContainsKey("Tilt_X(TETX_Max(arc_min))"))
                 {
-                    decenterListS.Add(SurfaceListDict[EachSurface]["LeftSurface"]["Tilt_X(TETX_Max(arc_min))"].ToString());
+                    decenterListS.Add(SurfaceListDict[EachSurface]["LeftSurface"]["Tilt_X(TETX_Max(arc_min))"]);
                     return;
                 }
                 else if (SurfaceListDict[EachSurface]["LeftSurface"].ContainsKey("Tilt_Y(TETY_Max(arc_min))"))
                 {
-                    decenterListS.Add(SurfaceListDict[EachSurface]["LeftSurface"]["Tilt_Y(TETY_Max(arc_min))"].ToString());
+                    decenterListS.Add(SurfaceListDict[EachSurface]["LeftSurface"]["Tilt_Y(TETY_Max(arc_min))"]);
                     return;
                 }
                 else
                 {
                     /// TETX or TETY operand is used to calculate the surface tilt tolerance.
-                    List<string> forMissingToleranceInput = ErrorList;
-                    var delayMessage = "In the Tolerance Data Editor, the TETX or TETY operand is missing for the surface number  ";
+                    var messagePrefix = "In the Tolerance Data Editor, the TETX or TETY operand is missing for the surface number  ";
                     var surfaceIdentifier = SurfaceListDict[EachSurface]["LeftSurface"].ElementAt(0);
-                    var getSurfaceNumber = surfaceIdentifier.Value.ToString();
+                    var getSurfaceNumber = surfaceIdentifier.Value;
 
-                    forMissingToleranceInput.Add(delayMessage + getSurfaceNumber + "; this operand is used to calculate the surface tilt tolerance. ");
+                    ErrorList.Add(messagePrefix + getSurfaceNumber + "; this operand is used to calculate the surface tilt tolerance. ");
                     return;
                 }
             }
@@ -1692,22 +1668,21 @@ namespace CyvoVan
             {
                 if (SurfaceListDict[EachSurface][RightNLeftSurfaces].ContainsKey("Tilt_X(TETX_Max(arc_min))"))
                 {
-                    decenterListS.Add(SurfaceListDict[EachSurface][RightNLeftSurfaces]["Tilt_X(TETX_Max(arc_min))"].ToString());
+                    decenterListS.Add(SurfaceListDict[EachSurface][RightNLeftSurfaces]["Tilt_X(TETX_Max(arc_min))"]);
                     return;
                 }
                 else if (SurfaceListDict[EachSurface][RightNLeftSurfaces].ContainsKey("Tilt_Y(TETY_Max(arc_min))"))
                 {
-                    decenterListS.Add(SurfaceListDict[EachSurface][RightNLeftSurfaces]["Tilt_Y(TETY_Max(arc_min))"].ToString());
+                    decenterListS.Add(SurfaceListDict[EachSurface][RightNLeftSurfaces]["Tilt_Y(TETY_Max(arc_min))"]);
                     return;
                 }
                 else
                 {
                     /// TETX or TETY operand is used to calculate the surface tilt tolerance.
-                    List<string> forMissingToleranceInput = ErrorList;
-                    var delayMessage = "In the Tolerance Data Editor, the TETX or TETY operand is missing for the surface number  ";
+                    var messagePrefix = "In the Tolerance Data Editor, the TETX or TETY operand is missing for the surface number  ";
                     var surfaceIdentifier = SurfaceListDict[EachSurface][RightNLeftSurfaces].ElementAt(0);
-                    var getSurfaceNumber = surfaceIdentifier.Value.ToString();
-                    forMissingToleranceInput.Add(delayMessage + getSurfaceNumber + "; this operand is used to calculate the surface tilt tolerance. ");
+                    var getSurfaceNumber = surfaceIdentifier.Value;
+                    ErrorList.Add(messagePrefix + getSurfaceNumber + "; this operand is used to calculate the surface tilt tolerance. ");
                     return;
                 }
             }
@@ -1730,7 +1705,7 @@ namespace CyvoVan
             // "true" and R < 0 adds "false" to smallestConcaveRadiusSpecified, and R = 0 adds
             // neither. The TEDX width goes to the side-shift list, or a warning line is added.
             var materialSurface = SurfaceListDict[EachSurface]["LeftSurface"].ElementAt(2);
-            if (materialSurface.Value.ToString() == "MIRROR")
+            if (materialSurface.Value == "MIRROR")
             {
                 var surfaceType = SurfaceListDict[EachSurface]["LeftSurface"].ElementAt(1);
                 if (surfaceType.Value.Equals("EvenAspheric") || surfaceType.Value.Equals("ExtendedAsphere") || surfaceType.Value.Equals("ExtendedOddAsphere"))
@@ -1756,11 +1731,10 @@ namespace CyvoVan
                     else
                     {
                         /// TEDX operand is used to retrive surface decenter from surface tolerance (reflective).
-                        List<string> forMissingToleranceInput = ErrorList;
-                        var delayMessage = "In the Tolerance Data Editor, the TEDX operand is missing for the surface number ";
+                        var messagePrefix = "In the Tolerance Data Editor, the TEDX operand is missing for the surface number ";
                         var surfaceIdentifier = SurfaceListDict[EachSurface]["LeftSurface"].ElementAt(0);
-                        var getSurfaceNumber = surfaceIdentifier.Value.ToString();
-                        forMissingToleranceInput.Add(delayMessage + getSurfaceNumber + "; this operand is used to calculate the surface decenter for aspheric surfaces. ");
+                        var getSurfaceNumber = surfaceIdentifier.Value;
+                        ErrorList.Add(messagePrefix + getSurfaceNumber + "; this operand is used to calculate the surface decenter for aspheric surfaces. ");
                     }
                 }
             }
@@ -1799,11 +1773,10 @@ namespace CyvoVan
                     else
                     {
                         /// TEDX operand is used to retrive surface decenter from surface tolerance.
-                        List<string> forMissingToleranceInput = ErrorList;
-                        var delayMessage = "In the Tolerance Data Editor, the TEDX operand is missing for the surface number ";
+                        var messagePrefix = "In the Tolerance Data Editor, the TEDX operand is missing for the surface number ";
                         var surfaceIdentifier = SurfaceListDict[EachSurface]["LeftSurface"].ElementAt(0);
-                        var getSurfaceNumber = surfaceIdentifier.Value.ToString();
-                        forMissingToleranceInput.Add(delayMessage + getSurfaceNumber + "; this operand is used to calculate the surface decenter for aspheric surfaces. ");
+                        var getSurfaceNumber = surfaceIdentifier.Value;
+                        ErrorList.Add(messagePrefix + getSurfaceNumber + "; this operand is used to calculate the surface decenter for aspheric surfaces. ");
                     }
                 }
                 else if (SurfaceListDict[EachSurface]["RightSurface"].ElementAt(1).Value.Equals("EvenAspheric") || (SurfaceListDict[EachSurface]["RightSurface"].ElementAt(1).Value.Equals("ExtendedAsphere") || (SurfaceListDict[EachSurface]["RightSurface"].ElementAt(1).Value.Equals("ExtendedOddAsphere"))))
@@ -1837,11 +1810,10 @@ namespace CyvoVan
                     else
                     {
                         /// TEDX operand is used to retrive surface decenter from surface tolerance.
-                        List<string> forMissingToleranceInput = ErrorList;
-                        var delayMessage = "In the Tolerance Data Editor, the TEDX operand is missing for the surface number ";
+                        var messagePrefix = "In the Tolerance Data Editor, the TEDX operand is missing for the surface number ";
                         var surfaceIdentifier = SurfaceListDict[EachSurface]["RightSurface"].ElementAt(0);
-                        var getSurfaceNumber = surfaceIdentifier.Value.ToString();
-                        forMissingToleranceInput.Add(delayMessage + getSurfaceNumber + "; this operand is used to calculate the surface decenter for aspheric surfaces. ");
+                        var getSurfaceNumber = surfaceIdentifier.Value;
+                        ErrorList.Add(messagePrefix + getSurfaceNumber + "; this operand is used to calculate the surface decenter for aspheric surfaces. ");
                     }
                 }
             }
@@ -1858,8 +1830,8 @@ namespace CyvoVan
         public static void CoatingForSurface(Dictionary<string, Dictionary<string, Dictionary<string, string>>> SurfaceListDict, List<string> coatingTypeList, string EachSurface)
         {
             // Left then right. An uncoated side stays an empty string in the list.
-            coatingTypeList.Add(SurfaceListDict[EachSurface]["LeftSurface"]["coatingTypeL"].ToString());
-            coatingTypeList.Add(SurfaceListDict[EachSurface]["RightSurface"]["coatingTypeR"].ToString());
+            coatingTypeList.Add(SurfaceListDict[EachSurface]["LeftSurface"]["coatingTypeL"]);
+            coatingTypeList.Add(SurfaceListDict[EachSurface]["RightSurface"]["coatingTypeR"]);
         }
 
         /// <summary>
