@@ -89,7 +89,7 @@ namespace CostEstimateAssist
         /// </summary>
         public static void removeUnsupportedProviders(EstimateProviderRepository providerRepository, Dictionary<string, ProviderLogin> listToCleanUp)
         {
-            List<string> foundProviders = new List<string>();
+            List<string> providersToRemove = new List<string>();
             foreach(var providerItem in listToCleanUp)
             {
                 bool foundInProviderRepo = false;
@@ -104,11 +104,11 @@ namespace CostEstimateAssist
 
                 if (! foundInProviderRepo)
                 {
-                    foundProviders.Add(providerItem.Key);
+                    providersToRemove.Add(providerItem.Key);
                 }
             }
             
-            foreach(string providerToRemove in foundProviders)
+            foreach(string providerToRemove in providersToRemove)
             {
                 listToCleanUp.Remove(providerToRemove);
             }

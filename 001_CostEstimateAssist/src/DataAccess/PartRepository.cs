@@ -104,8 +104,7 @@ namespace CostEstimateAssist.DataAccess
 
     private static Stream GetFileStream(string dataFile)
     {
-      var stream = System.IO.File.OpenRead(dataFile);
-      return stream;
+      return System.IO.File.OpenRead(dataFile);
     }
   }
 }

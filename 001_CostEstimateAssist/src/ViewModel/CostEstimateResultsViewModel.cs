@@ -325,8 +325,7 @@ namespace CostEstimateAssist.ViewModel
                 {
                     UIdispatcher.Invoke(()=>
                     {
-                        var x = MessageBox.Show(pingResultMessage);
-                        return x;
+                        return MessageBox.Show(pingResultMessage);
                     });                    
                 }
             });
@@ -533,51 +532,29 @@ namespace CostEstimateAssist.ViewModel
 
             // Only direct children of singlet_estimate named estimate_line are returned. The query
             // is lazy and is re-evaluated on each enumeration.
-            IEnumerable<XElement> estimateLines =
-                    from el in xmlDocument.Descendants("singlet_estimate").Elements()
-                    where el.Name == "estimate_line"
-                    select el;
-
-            if (estimateLines == null)
-                return null;
-
-            return estimateLines;
+            return from el in xmlDocument.Descendants("singlet_estimate").Elements()
+                   where el.Name == "estimate_line"
+                   select el;
 
         }
 
         static XElement getZalnolioQuantityElement(XElement estimateLineElement)
         {
 
-            var quantityElement = estimateLineElement.Descendants("quantity").FirstOrDefault();
-
-            if (quantityElement == null)
-                return null;
-
-            return quantityElement;
+            return estimateLineElement.Descendants("quantity").FirstOrDefault();
         }
 
         static XElement getZalnolioUnitCostElement(XElement estimateLineElement)
         {
 
-            var unitCost = estimateLineElement.Descendants("unit_cost").FirstOrDefault();
-
-            if (unitCost == null)
-                return null;
-
-            return unitCost;
+            return estimateLineElement.Descendants("unit_cost").FirstOrDefault();
         }
 
         static IEnumerable<XElement> getZalnolioErrorLines(XDocument xmlDocument)
         {
-            IEnumerable<XElement> errorLines =
-                from el in xmlDocument.Descendants("errors").Elements()
-                where el.Name == "error"
-                select el;
-
-            if (errorLines == null)
-                return null;
-
-            return errorLines;
+            return from el in xmlDocument.Descendants("errors").Elements()
+                   where el.Name == "error"
+                   select el;
         }
 
         /// <summary>

@@ -258,12 +258,12 @@ namespace CostEstimateAssist.ZENRIZA
 				dllname = Path.Combine(dir, dllname);
 
 				// Load Assembly
-				Assembly IA = Assembly.LoadFrom(dllname);
+				Assembly assembly = Assembly.LoadFrom(dllname);
 
-				if (IA != null)
+				if (assembly != null)
 				{
-					Type[] IFaces = IA.GetTypes();
-					foreach (Type t in IFaces)
+					Type[] types = assembly.GetTypes();
+					foreach (Type t in types)
 					{
 						if (t.Name.Contains("ZENRIZA_Connection"))
 						{
