@@ -25,11 +25,11 @@ namespace ErrorReporting.Commands
 
         public override void Execute(object parameter)
         {
-            var serviceResult =
+            var savedPackagePath =
                 (parameter as IHasPackageActions).SavePackage((parameter as IHasPackageActions).Package);
             // A null or blank path from SavePackage is treated as fatal. The error is traced and
             // shown, and an application restart is requested.
-            if (string.IsNullOrWhiteSpace(serviceResult))
+            if (string.IsNullOrWhiteSpace(savedPackagePath))
             {
                 Trace.TraceError(Resources.FatalErrorRestartMessage);
                 MessageBox.Show(Application.Current.MainWindow,
@@ -42,8 +42,8 @@ namespace ErrorReporting.Commands
             // The saved path appears in the message text and is also passed to the
             // PackageCreatedMessageBoxView box.
             MessageBoxFactory.Show(Application.Current.MainWindow,
-                Resources.PackageSuccessMessage + " " + Resources.StorageLocationMessage + Environment.NewLine + serviceResult,
-                Resources.PackageCreatedPopupTitle, serviceResult, typeof(PackageCreatedMessageBoxView));
+                Resources.PackageSuccessMessage + " " + Resources.StorageLocationMessage + Environment.NewLine + savedPackagePath,
+                Resources.PackageCreatedPopupTitle, savedPackagePath, typeof(PackageCreatedMessageBoxView));
         }
     }
 }

@@ -92,7 +92,7 @@ namespace ErrorReporting.ViewModels
 			Directory.CreateDirectory(Package.PackageDirectory);
 
 			Dictionary<string, string> diagnosticFilepaths =
-				await Task.Run(() => RunAllDiagnosticsAsync(progressViewModel, progress));
+				await Task.Run(() => RunAllDiagnostics(progressViewModel, progress));
 
 			// Add diagnostic package items to User's package
 			List<IPackageItem> tempList = new List<IPackageItem>();
@@ -133,7 +133,7 @@ namespace ErrorReporting.ViewModels
 			}
 		}
 
-		private Dictionary<string, string> RunAllDiagnosticsAsync(DiagnosticsProgressViewModel vm, IProgress<int> progress)
+		private Dictionary<string, string> RunAllDiagnostics(DiagnosticsProgressViewModel vm, IProgress<int> progress)
 		{
 			List<string> errors = new List<string>();
 			var diagnosticFilepaths = new Dictionary<string, string>();
@@ -248,14 +248,14 @@ namespace ErrorReporting.ViewModels
                 Directory.CreateDirectory(Path.GetDirectoryName(diagDir));
 
             // the directory that we are zipping to
-            var zipToDir = _Parent.Settings.ErrorDirectory + "\\Packages\\" + package.Name + ".zip";
+            var zipFilePath = _Parent.Settings.ErrorDirectory + "\\Packages\\" + package.Name + ".zip";
 
-            if (!Directory.Exists(Path.GetDirectoryName(zipToDir)))
-                Directory.CreateDirectory(Path.GetDirectoryName(zipToDir));
+            if (!Directory.Exists(Path.GetDirectoryName(zipFilePath)))
+                Directory.CreateDirectory(Path.GetDirectoryName(zipFilePath));
 
             var orginalFilesNotFound = false;
             
-            using (FileStream zipToOpen = new FileStream(zipToDir, FileMode.OpenOrCreate))
+            using (FileStream zipToOpen = new FileStream(zipFilePath, FileMode.OpenOrCreate))
             {
                 using (ZipArchive archive = new ZipArchive(zipToOpen, ZipArchiveMode.Update))
                 {
@@ -288,7 +288,7 @@ namespace ErrorReporting.ViewModels
                 }
             }
 
-            return zipToDir;
+            return zipFilePath;
         }
         
 		public bool SendPackage(IPackageViewModel package)

@@ -140,10 +140,10 @@ namespace ErrorReporting.ViewModels
 
 			if (File.Exists(uri.LocalPath))
 			{
-				var line = new List<string>(File.ReadLines(uri.LocalPath));
-				if (line?.Count > 0)
+				var lines = new List<string>(File.ReadLines(uri.LocalPath));
+				if (lines?.Count > 0)
 				{
-					VersionNumber = line[0];
+					VersionNumber = lines[0];
 				}
 			}
 		}

@@ -35,7 +35,7 @@ namespace ErrorReporting.ViewModels.FileItemViewModels
       {
         // Dependencies for which the factory returns null are dropped. If a FileNotFoundException
         // is thrown, Children stays as the empty list from its field initializer.
-        Children = GetDependencies(file).Cast<WelviZo.Classes.ZentatroDependency>()
+        Children = GetDependencies(file)
         .Select(item => new
         {
           item,
@@ -63,7 +63,7 @@ namespace ErrorReporting.ViewModels.FileItemViewModels
     {
       try
       {
-        Children = GetDependencies(dependency.Path).Cast<WelviZo.Classes.ZentatroDependency>()
+        Children = GetDependencies(dependency.Path)
         .Select(item => new
         {
           item,
