@@ -144,7 +144,6 @@ namespace ZENRIZA
 
         private Assembly CurrentDomain_AssemblyResolve(Object sender, ResolveEventArgs args)
         {
-            string dir = ExeDir;
             // The runtime calls this only after its normal probing has failed.
             var desiredAssemblyName = new AssemblyName(args.Name);
 
@@ -154,10 +153,9 @@ namespace ZENRIZA
                 if (!string.IsNullOrWhiteSpace(assemblyName))
                 {
                     //See if we can find a matching file avaiale
-                    var directory = dir;
                     // Searches only the top level of ExeDir for the exact file name, for example
                     // "zenriza.dll".
-                    var files = Directory.GetFiles(directory, assemblyName);
+                    var files = Directory.GetFiles(ExeDir, assemblyName);
                     foreach (var assemblyFile in files)
                     {
                         try
@@ -1212,8 +1210,8 @@ namespace ZENRIZA
             private ZENRIZA_Connection Conn;
             private ZENRIZA_Application App;
 
-            private string ThisLib1;
-            private string ThisLib2;
+            private string ZenrizaDllPath;
+            private string AlvanorDllPath;
 
             public bool IsValid { get; private set; }
 
@@ -1229,8 +1227,8 @@ namespace ZENRIZA
 
                 string baseLib = thisLib.Replace("ZENRIZA.DLL", "ALVANOR.DLL");
 
-                ThisLib1 = thisLib;
-                ThisLib2 = baseLib;
+                ZenrizaDllPath = thisLib;
+                AlvanorDllPath = baseLib;
             }
 
             public void Execute()
