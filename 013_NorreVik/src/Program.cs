@@ -140,12 +140,12 @@ namespace NorreVik
             }
             try
             {
-                string exeFolder = Path.GetDirectoryName(Assembly.GetEntryAssembly().Location) + "/Utilities/AlvanorFileCollector.exe";
+                string collectorExePath = Path.GetDirectoryName(Assembly.GetEntryAssembly().Location) + "/Utilities/AlvanorFileCollector.exe";
                 
-                if (File.Exists(exeFolder))
+                if (File.Exists(collectorExePath))
                 {
                     ProcessStartInfo startInfo = new ProcessStartInfo();
-                    startInfo.FileName = exeFolder;
+                    startInfo.FileName = collectorExePath;
                     // Gives the collector this process's id.
                     startInfo.Arguments = string.Format("/s={0}", Process.GetCurrentProcess().Id);
                     _FileCollectorMonitor = new Process();
