@@ -19,16 +19,16 @@ namespace WelviZo.Parsers
                 return null;
             }
 
-            var dl = new List<IZentatroCode>();
+            var codes = new List<IZentatroCode>();
             string[] lines = File.ReadAllLines(file);
 
             foreach (var line in lines)
             {
                 var code = ParseLine(line);
-                dl.Add(code);
+                codes.Add(code);
             }
 
-            return dl;
+            return codes;
         }
 
         private static T GetTypedCode<T>(string code) where T : IZentatroCode

@@ -65,10 +65,10 @@ namespace WelviZo.Parsers
                 return null;
             }
 
-            object code = argumentArray[0];
-            argumentArray.Remove((string)code);
+            string code = argumentArray[0];
+            argumentArray.Remove(code);
 
-            return new ZentatroParseObject() { code = (string)code, args = argumentArray.Cast<object>().ToList() };
+            return new ZentatroParseObject() { code = code, args = argumentArray.Cast<object>().ToList() };
         }
 
         public static IZentatroCode ParseLine(string line)
