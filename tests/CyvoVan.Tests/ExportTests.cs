@@ -100,8 +100,9 @@ namespace CyvoVan.Tests
                 "SURF 3",
                 "TOL TTHI 1 2 4 -0.125 0.125", "TOL TSDI 1 0 10 -0.25 0.25", "TOL TETX 2 2 0 -0.25 0.25", "TOL TETY 2 2 0 -0.5 0.5");
 
-            Assert.Equal("DralaNia A sphCX_EvenAspheric", (string)Product(outDir, 1)["name"]);
-            Assert.Equal(new[] { "30", "" }, Product(outDir, 1)["decenter"].ToObject<string[]>());
+            var product = Product(outDir, 1);
+            Assert.Equal("DralaNia A sphCX_EvenAspheric", (string)product["name"]);
+            Assert.Equal(new[] { "30", "" }, product["decenter"].ToObject<string[]>());
         }
 
         [Fact]
