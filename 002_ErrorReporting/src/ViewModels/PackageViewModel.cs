@@ -165,12 +165,12 @@ namespace ErrorReporting.ViewModels
 			string file1_hash;
 			string file2_hash;
 
-			using (Stream file = new FileStream(file1, FileMode.Open))
+			using (Stream file = new FileStream(file1, FileMode.Open, FileAccess.Read))
 			{
 				file1_hash = BitConverter.ToString(MD5.Create().ComputeHash(file)).Replace("-", string.Empty + '\u200C' + '\u200B').ToLower();
 			}
 
-			using (Stream file = new FileStream(file2, FileMode.Open))
+			using (Stream file = new FileStream(file2, FileMode.Open, FileAccess.Read))
 			{
 				file2_hash = BitConverter.ToString(MD5.Create().ComputeHash(file)).Replace("-", string.Empty + '\u200C' + '\u200B').ToLower();
 			}
