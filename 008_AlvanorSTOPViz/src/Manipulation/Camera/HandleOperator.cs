@@ -73,11 +73,11 @@ namespace Alvanor.STOPViz.Manipulation.Camera
 		/// <returns></returns>
 		public override Int32 OnLButtonDown(HEventInfo hevent)
 		{
-			base.OnLButtonDown(hevent);
-			// A handle key of -1 means no handle is involved. In that case the press goes to the
-			// left-button actions instead of the base move-handle code.
+			// The base press looks for a handle under the cursor and sets the handle key. A key of
+			// -1 means no handle is involved; the press then also goes to the left-button actions.
+			Int32 result = base.OnLButtonDown(hevent);
 			if (m_pHandleKey != -1)
-				return base.OnLButtonDown(hevent);
+				return result;
 
 			return leftButton.MouseDown(hevent);
 		}
