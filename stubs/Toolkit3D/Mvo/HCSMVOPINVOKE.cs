@@ -659,6 +659,7 @@ class HCSMVOPINVOKE {
   public static int HObjectManipulationListener_SetupHandlesEventSwigExplicitHObjectManipulationListener(HandleRef a, HandleRef b, long c, bool d) => default;
   public static void HObjectManipulationListener_director_connect(HandleRef a, params Delegate[] b) { }
   public static string HObject_GetName(HandleRef a) => default;
+  public static string HObject_GetNameSwigExplicitHObject(HandleRef a) => default;
   public static void HObject_director_connect(HandleRef a, params Delegate[] b) { }
   public static IntPtr HOpObjectClashUpcast(IntPtr a) => default;
   public static void HOpObjectClash_ClashDetect(HandleRef a, HandleRef b) { }
