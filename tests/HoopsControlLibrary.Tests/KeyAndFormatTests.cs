@@ -42,5 +42,18 @@ namespace HoopsControlLibrary.Tests
                 Thread.CurrentThread.CurrentCulture = saved;
             }
         }
+
+        // Releasing the button after a roll drag ends the drag and reports the camera change (HOP_OK).
+        [Fact]
+        public void RollOperatorsEndTheDragOnRelease()
+        {
+            var view = new HBaseView(IntPtr.Zero, false);
+            foreach (HBaseOperator roll in new HBaseOperator[] { new HOpCameraRoll(view), new TestCameraOrbitOp(view) })
+            {
+                roll.SetOperatorStarted(true);
+                Assert.Equal(HOpCameraRoll.HOP_OK, roll.OnLButtonUp(new HEventInfo(view)));
+                Assert.False(roll.OperatorStarted());
+            }
+        }
     }
 }

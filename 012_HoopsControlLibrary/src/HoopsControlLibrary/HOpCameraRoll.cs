@@ -94,12 +94,11 @@ namespace HoopsControlLibrary
         }
         public override int OnLButtonUp(HEventInfo hevent)
         {
-            SetOperatorStarted(false);
-
             if (!OperatorStarted())
             {
 	            return(base.OnLButtonDownAndMove(hevent));
             }
+            SetOperatorStarted(false);
 
             if (HUtility.PointsEqual(hevent.GetMouseWorldPos(), m_ptRealFirst))
             {
