@@ -75,12 +75,12 @@ namespace ShadedModel
 				{
 					case Axis.XPos:
 						nx = 1f; ny = 0f; nz = 0f;
-						index = 2;
+						index = 0;
 						negative = false;
 						break;
 					case Axis.XNeg:
 						nx = -1f; ny = 0f; nz = 0f;
-						index = 2;
+						index = 0;
 						negative = true;
 						break;
 					case Axis.YPos:
@@ -95,12 +95,12 @@ namespace ShadedModel
 						break;
 					case Axis.ZPos:
 						nx = 0f; ny = 0f; nz = 1f;
-						index = 0;
+						index = 2;
 						negative = false;
 						break;
 					case Axis.ZNeg:
 						nx = 0f; ny = 0f; nz = -1f;
-						index = 0;
+						index = 2;
 						negative = true;
 						break;
 					default:
