@@ -12,10 +12,7 @@ public enum DetectorViewerScaleTypes
 {
     Linear = 0,
     Log_Minus_5 = 1,
-    /// <summary>
-    /// Normalized shares 1 with Log_Minus_5, so a stored 1 cannot tell them apart.
-    /// </summary>
-    Normalized = 1,
+    Normalized = 4,
     Log_Minus_10 = 2,
     Log_Minus_15 = 3
 };
