@@ -173,7 +173,7 @@ namespace Alvanor.STOPViz
 
             // Only Camera instances are attached and applied. Any other ICamera is stored in the
             // property but never applied to the view.
-            if (e.NewValue is Manipulation.Camera.Camera && hoopsVizControl.canvas.View != null)
+            if (e.NewValue is Manipulation.Camera.Camera && hoopsVizControl.canvas?.View != null)
             {
                 var newCameraView = e.NewValue as Manipulation.Camera.Camera;
                 newCameraView.CameraChanged += hoopsVizControl.OnCameraViewChanged;
@@ -196,8 +196,9 @@ namespace Alvanor.STOPViz
 
             var cameraManipulateOperator = hoopsVizControl.canvas.View.HOperator as CameraManipulateOperator;
 
-            // A null value leaves the operator's current list unchanged.
-            if (e.NewValue is IEnumerable<Operator> operators)
+            // A null value leaves the operator's current list unchanged. A HandleOperator (while
+            // cutting planes remain) takes no list; it is applied when the default operator returns.
+            if (e.NewValue is IEnumerable<Operator> operators && cameraManipulateOperator != null)
                 cameraManipulateOperator.Operators = operators;
         }
 
@@ -234,7 +235,7 @@ namespace Alvanor.STOPViz
         {
             var hoopsVizControl = (STOPVizControl)sender;
 
-            if (e.NewValue != null)
+            if (e.NewValue != null && hoopsVizControl.canvas != null)
             {
                 hoopsVizControl.UpdateCoordinateSystem();
                 hoopsVizControl.canvas?.Update();
@@ -481,8 +482,10 @@ namespace Alvanor.STOPViz
             }
             else
             {
-                // Without cutting planes, a fresh default operator is installed on every call.
+                // Without cutting planes, a fresh default operator is installed on every call, and
+                // the host's Operators are applied to it.
                 canvas.View.HOperator = Factory.CreateDefaultOperator(canvas.View);
+                OnOperatorsChanged(this, new DependencyPropertyChangedEventArgs(OperatorsProperty, null, Operators));
             }
         }
 
